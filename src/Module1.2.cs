@@ -1,0 +1,1389 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace MakroSimulator
+{
+    
+    
+    internal sealed class Module1
+    {
+        
+        public static int Angezeigte_Funktionen;
+
+        public static bool FunktionenNeuzeichnen_Erforderlich;
+
+        public static bool FormularNeuausrichten_Erforderlich;
+
+        public static bool KoordinatenAnzeiger_Erforderlich;
+
+        public static bool Form1_Fertig_Geladen;
+
+        public static long Zähler_Test;
+
+        public static long[] Punkt_YY = new long[3];
+
+        private static Form1 Form1 => My.MyProject.Forms.Form1;
+
+        /// <summary>
+        /// Applies the ratchet option: when Sperrklinkeneffekt is checked, the nominal wage may
+        /// rise but never fall. The target wage is the equilibrium real wage times the equilibrium
+        /// price level. The Lohnsatz box is only overwritten when the current wage is below that
+        /// target.
+        /// </summary>
+        public static void Sperrklinkeneffekt_berechnen()
+        {
+            double a, b, c;
+            if (!(bool)Form1.Sperrklinkeneffekt.Checked)
+            {
+            }
+            else
+            {
+                // This must run before the wage is read below, because the equilibrium search
+                // itself reads Lohnsatz through the labour functions.
+                c = Gesamtwirtschaftliches_Gleichgewicht_Berechnen();
+                // The real wage at which labour supply and demand meet: Ns0 + s·w = Nd0 − d·w
+                // gives w = −(Ns0 − Nd0)/(s + d). Example: Ns0 = 20, Nd0 = 100, s = d = 2 gives w
+                // = 80/4 = 20.
+                a = -1d * ((Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text)) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text)));
+                // Nominal wage = real wage × price level. Example: real wage 20 at price level 1.5
+                // gives 30.
+                b = a * c;
+                if (Conversions.ToDouble(Form1.Lohnsatz.Text) < b)
+                    Form1.Lohnsatz.Text = Module1.Punkt_Zu_Komma(Conversion.Str(b));
+            }
+        }
+
+        /// <summary>
+        /// Labour actually employed at a given price level, with the wage taken as fixed from
+        /// Lohnsatz. Both curves are evaluated at the real wage Lohnsatz/Preisniveau. When supply
+        /// exceeds demand, the short side (demand) sets employment. Otherwise supply sets it,
+        /// unless the wage may rise (Lohnsatz_Nach_Oben_Flexibel). In that case employment is
+        /// labour supply at the value GleichgewichtigerLohnsatz returns. A Preisniveau of 0 divides
+        /// by zero and yields infinity or NaN, not an exception.
+        /// </summary>
+        public static double Eingesetzte_Menge_Arbeit_Errechnen(double Preisniveau)
+        {
+            double a, b, c;
+
+            // Labour supply Ns = Ns0 + s·(W/P). Example: Ns0 = 20, s = 2, W = 30, P = 1.5 gives 20
+            // + 2·20 = 60.
+            a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
+            b = default;
+            // Labour demand Nd = Nd0 − d·(W/P). With the example above and Nd0 = 100, d = 2, this
+            // gives 100 − 40 = 60, so both sides agree at that price level.
+            c = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
+            if (a > c)
+                b = c;
+            if (a <= c)
+            {
+                if (!(bool)Form1.Lohnsatz_Nach_Oben_Flexibel.Checked)
+                    b = a;
+                else
+                {
+                    // With an upward-flexible wage, employment is read off the supply curve at
+                    // GleichgewichtigerLohnsatz. That value already includes Preisniveau_2, not
+                    // the Preisniveau argument of this call.
+                    b = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * Module1.GleichgewichtigerLohnsatz();
+                }
+            }
+
+            // Negative employment is clamped to 0. This keeps the Math.Pow calls in the supply
+            // functions from getting a negative base, which returns NaN for fractional exponents.
+            if (b < 0d)
+                b = 0d;
+            return b;
+        }
+
+        /// <summary>
+        /// Equilibrium nominal wage: the market-clearing real wage (Nd0 − Ns0)/(s + d) scaled by
+        /// Preisniveau_2. Example: (100 − 20)/(2 + 2) = 20, and at Preisniveau_2 = 1.5 this gives
+        /// 30. If s + d is 0, the result is infinity or NaN.
+        /// </summary>
+        public static double GleichgewichtigerLohnsatz()
+        {
+            var result = (Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text)) * Conversions.ToDouble(Form1.Preisniveau_2.Text) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text));
+            return result;
+        }
+
+        /// <summary>
+        /// Equilibrium price level is Lohnsatz divided by GleichgewichtigerLohnsatz, written as a
+        /// reciprocal. Example: Lohnsatz 30 and equilibrium wage 20 give 1.5. An equilibrium wage
+        /// of 0 gives infinity.
+        /// </summary>
+        public static double Gleichgewichtiges_Preisniveau()
+        {
+            var result = 1d / (Module1.GleichgewichtigerLohnsatz() / Conversions.ToDouble(Form1.Lohnsatz.Text));
+            return result;
+        }
+
+        /// <summary>
+        /// Disposable income Y·(1 − t), rounded to a whole number. Example: Y = 500 and t = 0.25
+        /// give 375.
+        /// </summary>
+        public static long VerfügbaresEinkommen_Berechnen()
+        {
+            checked
+            {
+                var result = (long)Math.Round(Module1.Volkseinkommen_Berechnen(-1d) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)));
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Draws one named curve onto its diagram panel. Every branch maps model values to pixels
+        /// the same way. x pixels are value / Max_X × panel width. y pixels are panel height −
+        /// value / Max_Y × panel height, because screen y grows downward. Example: panel height 200
+        /// and Max_Y 100 put the value 25 at pixel row 150. The names must match the strings
+        /// exactly (ordinal comparison, including their spelling). An unknown name draws nothing.
+        /// Drawing goes straight to CreateGraphics, so curves vanish on the next repaint of the
+        /// panel unless this is called again.
+        /// </summary>
+        public static void Funktionen_Einzeichnen(string FunktionsName)
+        {
+            double a, b, c, d;
+            int e, f;
+            double g;
+            int h, i;
+            double j, k, l;
+            // Aggregate supply in the income-expenditure diagram: the 45-degree line Y =
+            // expenditure, drawn from the origin to (b, b) in model units. Both branches of the
+            // following if assign the same value.
+            if (string.Equals(FunktionsName, "1. Güterangeboht", StringComparison.Ordinal))
+            {
+                checked
+                {
+                    a = 0d;
+                    c = 0d;
+                    if (Conversions.ToLong(Form1.Max_X_YY.Text) >= Conversions.ToLong(Form1.Max_Y_YY.Text))
+                        b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    else
+                    {
+                        b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    }
+
+                    d = b;
+                    // c is 0 here, so this is the bottom edge of the panel.
+                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Coral, "YY");
+                    Form1.Graphenbeschriftung_YY_1.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_1.Width - 12;
+                    // The label is placed left of the panel and vertically centred on the curve's
+                    // left end. The 12 px gap keeps it off the axis.
+                    Form1.Graphenbeschriftung_YY_1.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_1.Height / 2d);
+                }
+            }
+
+            if (string.Equals(FunktionsName, "1. Konsumgüternachfrage", StringComparison.Ordinal))
+            {
+                checked
+                {
+                    a = 0d;
+                    b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    c = Conversions.ToLong(Form1.AutonomerKonsum.Text);
+                    // Consumption C = C0 + c·(1 − t)·Y, evaluated at the right edge Y = Max_X_YY.
+                    d = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text);
+                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Red, "YY");
+                    Form1.Graphenbeschriftung_YY_2.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_2.Width - 12;
+                    Form1.Graphenbeschriftung_YY_2.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_2.Height / 2d);
+                }
+            }
+
+            if (string.Equals(FunktionsName, "1. Investitionsfunktion", StringComparison.Ordinal))
+            {
+                a = 0d;
+                b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                // Investment does not depend on income here, so both ends share one value and the
+                // line is horizontal.
+                c = Investition_Berechnen(-1d, false);
+                d = Investition_Berechnen(-1d, false);
+                checked
+                {
+                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Blue, "YY");
+                    Form1.Graphenbeschriftung_YY_3.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_3.Width - 12;
+                    Form1.Graphenbeschriftung_YY_3.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_3.Height / 2d);
+                }
+            }
+
+            if (string.Equals(FunktionsName, "1. Güternachfrage", StringComparison.Ordinal))
+            {
+                a = 0d;
+                checked
+                {
+                    b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    // Aggregate demand C + I + G at Y = 0. The next line evaluates it at the right
+                    // edge. The slope is c·(1 − t).
+                    c = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
+                    d = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
+                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Orange, "YY");
+                    Form1.Graphenbeschriftung_YY_4.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_4.Width - 12;
+                    Form1.Graphenbeschriftung_YY_4.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_4.Height / 2d);
+                }
+            }
+
+            // Investment as a function of the interest rate, with the rate on the vertical axis.
+            // The top end is taken at Max_Y_Inv and the bottom end at rate 0. Passing true keeps
+            // negative investment, so the line is not bent at zero.
+            if (string.Equals(FunktionsName, "2. Investitionen", StringComparison.Ordinal))
+            {
+                c = Convert.ToDouble(Form1.Max_Y_Inv.Value);
+                d = 0d;
+                a = Investition_Berechnen(Convert.ToDouble(Form1.Max_Y_Inv.Value), true);
+                b = Investition_Berechnen(0d, true);
+                c = 0d;
+                checked
+                {
+                    a = a / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    d = Form1.Koordinatensystem_Inv.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Inv");
+                    // The label sits under the x position where the line meets the bottom edge
+                    // (rate 0).
+                    Form1.Graphenbeschriftung_Inv_1.Left = (int)Math.Round(Form1.Koordinatensystem_Inv.Left - Form1.Graphenbeschriftung_Inv_1.Width / 2d + b);
+                    Form1.Graphenbeschriftung_Inv_1.Top = Form1.Koordinatensystem_Inv.Top + Form1.Koordinatensystem_Inv.Height + 10;
+                }
+            }
+
+            // The current interest rate as a horizontal line across the whole investment diagram.
+            if (string.Equals(FunktionsName, "2. Zinsen", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.Zinssatz.Text);
+                d = Conversions.ToDouble(Form1.Zinssatz.Text);
+                a = 0d;
+                checked
+                {
+                    b = Conversions.ToLong(Form1.Max_X_Inv.Text);
+                    c = Form1.Koordinatensystem_Inv.Height - c / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    d = Form1.Koordinatensystem_Inv.Height - d / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Inv");
+                    Form1.Graphenbeschriftung_Inv_2.Left = Form1.Koordinatensystem_Inv.Left - Form1.Graphenbeschriftung_Inv_2.Width - 12;
+                    Form1.Graphenbeschriftung_Inv_2.Top = (int)Math.Round(Form1.Koordinatensystem_Inv.Top + c - Form1.Graphenbeschriftung_Inv_2.Height / 2d);
+                }
+            }
+
+            // IS curve: income at each rate, from the top of the axis down to rate 0. When
+            // investment is floored at zero, income stops falling once the rate reaches I0/b. In
+            // that case the curve is drawn in two pieces with a dot at the kink.
+            if (string.Equals(FunktionsName, "3. I=S-Kurve", StringComparison.Ordinal))
+            {
+                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    c = Convert.ToDouble(Form1.Max_Y_IS.Value);
+                    d = 0d;
+                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
+                    b = Volkseinkommen_Berechnen(0d);
+                    c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    checked
+                    {
+                        a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                        d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                    }
+                }
+
+                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    // The kink I0/b exists only for a positive interest sensitivity. Otherwise the
+                    // plain straight line is drawn.
+                    if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
+                    {
+                        // Rate at which investment reaches 0. Example: I0 = 100, b = 20 gives 5.
+                        // Above 5, income stays at the level with I = 0.
+                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(c);
+                        b = Volkseinkommen_Berechnen(d);
+                        c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                            // The second piece runs from the kink rate up to Max_Y_IS. There,
+                            // floored investment makes income constant, so this piece is vertical.
+                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            d = Conversions.ToDouble(Form1.Max_Y_IS.Text);
+                            a = Volkseinkommen_Berechnen(c);
+                            b = Volkseinkommen_Berechnen(d);
+                            c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "IS");
+                        }
+                    }
+                    else
+                    {
+                        c = Convert.ToDouble(Form1.Max_Y_IS.Value);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
+                        b = Volkseinkommen_Berechnen(0d);
+                        c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                        }
+                    }
+                }
+            }
+
+            if (string.Equals(FunktionsName, "3. Zinsen", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.Zinssatz.Text);
+                d = Conversions.ToDouble(Form1.Zinssatz.Text);
+                a = 0d;
+                checked
+                {
+                    b = Conversions.ToLong(Form1.Max_X_IS.Text);
+                    c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                    d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                    Form1.Graphenbeschriftung_IS_1.Left = Form1.Koordinatensystem_IS.Left - Form1.Graphenbeschriftung_IS_1.Width - 12;
+                    Form1.Graphenbeschriftung_IS_1.Top = (int)Math.Round(Form1.Koordinatensystem_IS.Top + c - Form1.Graphenbeschriftung_IS_1.Height / 2d);
+                }
+            }
+
+            // Money supply: a vertical line at the real money stock, across the whole height of
+            // the money-market diagram.
+            if (string.Equals(FunktionsName, "4. Geldangeboht", StringComparison.Ordinal))
+            {
+                c = 0d;
+                d = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
+                a = Conversions.ToLong(Form1.RealeGeldmenge.Text);
+                b = Conversions.ToLong(Form1.RealeGeldmenge.Text);
+                c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                checked
+                {
+                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    Form1.Graphenbeschriftung_Mi_2.Top = Form1.Koordinatensystem_Mi.Top - Form1.Graphenbeschriftung_Mi_2.Height - 5;
+                    Form1.Graphenbeschriftung_Mi_2.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + a - Form1.Graphenbeschriftung_Mi_2.Width / 2d);
+                }
+            }
+
+            // Money demand has three pieces. Above L_S_Obergrenze_i there is a vertical part at
+            // transaction plus precautionary balances. Between the two band rates there is a
+            // sloped part, where speculative demand grows by (upper − lower)·sensitivity. Below
+            // L_S_Untergrenze_i there is a horizontal part out to Max_X (liquidity trap). Dots
+            // mark both band corners.
+            if (string.Equals(FunktionsName, "4. Geldnachfrage", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                checked
+                {
+                    // Money demanded at the lower band rate. The speculative term is rounded to a
+                    // whole number before it is added.
+                    a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
+                    b = Conversions.ToLong(Form1.Max_X_Mi.Text);
+                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    // These values are not used, because the next block reassigns a, b, c and d
+                    // before drawing.
+                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                }
+
+                a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                checked
+                {
+                    b = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
+                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "Mi");
+                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    // Vertical piece from the upper band rate to the top of the axis, at T + V
+                    // alone.
+                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
+                    a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                    b = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    Form1.Graphenbeschriftung_Mi_1.Top = Form1.Koordinatensystem_Mi.Top - Form1.Graphenbeschriftung_Mi_1.Height - 5;
+                    Form1.Graphenbeschriftung_Mi_1.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + a - Form1.Graphenbeschriftung_Mi_1.Width / 2d);
+                }
+            }
+
+            // LM curve in three pieces that match the money-demand band. Above the upper band rate
+            // it is vertical at Y = M·v/(1 + k). Between the rates it is sloped. Below the lower
+            // band rate it is horizontal down to Y = 0. Example: M = 100, v = 2, k = 0.25 gives
+            // the vertical part at 160.
+            if (string.Equals(FunktionsName, "5. L=M-Kurve", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                d = Conversions.ToDouble(Form1.Max_Y_LM.Text);
+                checked
+                {
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = a;
+                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
+                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    // Income at the lower band rate: the money left after full speculative demand
+                    // (upper − lower)·sensitivity is scaled by v and divided by (1 + k).
+                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = 0d;
+                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
+                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
+                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "LM");
+                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
+                }
+            }
+
+            // Same IS construction as in diagram 3, on the combined IS-LM panel.
+            if (string.Equals(FunktionsName, "6. I=S-Kurve", StringComparison.Ordinal))
+            {
+                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    c = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
+                    d = 0d;
+                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
+                    b = Volkseinkommen_Berechnen(0d);
+                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    checked
+                    {
+                        a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                        d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                    }
+                }
+
+                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
+                    {
+                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(c);
+                        b = Volkseinkommen_Berechnen(d);
+                        c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            d = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
+                            a = Volkseinkommen_Berechnen(c);
+                            b = Volkseinkommen_Berechnen(d);
+                            c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLM");
+                        }
+                    }
+                    else
+                    {
+                        c = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
+                        b = Volkseinkommen_Berechnen(0d);
+                        c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                        }
+                    }
+                }
+            }
+
+            // Same LM construction as in diagram 5, on the combined IS-LM panel.
+            if (string.Equals(FunktionsName, "6. L=M-Kurve", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                d = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
+                checked
+                {
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = a;
+                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = 0d;
+                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLM");
+                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                }
+            }
+
+            // Supply of foreign currency, drawn with quantity on x from 0 to Max_X and the
+            // exchange rate on y, found by solving Qs = K_imp + x_e·e + x_Ya·Y_foreign for e. A
+            // zero slope Marginale_Exportquote_e divides by zero.
+            if (string.Equals(FunktionsName, "7. Devisenangebot", StringComparison.Ordinal))
+            {
+                a = 0d;
+                checked
+                {
+                    b = Conversions.ToLong(Form1.Max_X_Devisen.Text);
+                    c = (a - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
+                    d = (b - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
+                    c = Form1.Koordinatensystem_Devisen.Height - c / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    d = Form1.Koordinatensystem_Devisen.Height - d / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Devisen");
+                    // The label goes above the panel at the x position where the supply line
+                    // reaches the top of the exchange-rate axis.
+                    a = Conversions.ToDouble(Form1.Kapitalimport.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text);
+                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Form1.Graphenbeschriftung_Devisen_1.Top = Form1.Koordinatensystem_Devisen.Top - Form1.Graphenbeschriftung_Devisen_1.Height - 5;
+                    Form1.Graphenbeschriftung_Devisen_1.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + a - Form1.Graphenbeschriftung_Devisen_1.Width / 2d);
+                }
+            }
+
+            // Demand for foreign currency, from Qd = K_exp + m_Y·Y − m_e·e solved for e. It falls
+            // from left to right. A zero Marginale_Importquote_e divides by zero.
+            if (string.Equals(FunktionsName, "7. Devisennachfrage", StringComparison.Ordinal))
+            {
+                a = 0d;
+                checked
+                {
+                    b = Conversions.ToLong(Form1.Max_X_Devisen.Text);
+                    c = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - a) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
+                    d = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - b) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
+                    c = Form1.Koordinatensystem_Devisen.Height - c / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    d = Form1.Koordinatensystem_Devisen.Height - d / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Devisen");
+                    a = Conversions.ToDouble(Form1.Kapitalexport.Text) - Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text);
+                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Form1.Graphenbeschriftung_Devisen_2.Top = Form1.Koordinatensystem_Devisen.Top - Form1.Graphenbeschriftung_Devisen_2.Height - 5;
+                    Form1.Graphenbeschriftung_Devisen_2.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + a - Form1.Graphenbeschriftung_Devisen_2.Width / 2d);
+                }
+            }
+
+            // Z curve: income at which the external balance holds, for each interest rate from 0
+            // to Max_Y_Z. Exports, the exchange-rate terms and net capital export at that rate,
+            // all divided by Marginale_Importquote_Y. A rate of 0 is passed as it is. Only −1
+            // would mean "read Zinssatz_3".
+            if (string.Equals(FunktionsName, "8. Z-Kurve", StringComparison.Ordinal))
+            {
+                c = 0d;
+                d = Conversions.ToDouble(Form1.Max_Y_Z.Text);
+                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                c = Form1.Koordinatensystem_Z.Height - c / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
+                a = a / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
+                d = Form1.Koordinatensystem_Z.Height - d / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
+                b = b / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
+                // Unlike the other branches, the pixel conversion above runs outside the checked
+                // block. Only the rounding casts in this call are checked.
+                checked
+                {
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Z");
+                }
+            }
+
+            if (string.Equals(FunktionsName, "9. I=S-Kurve", StringComparison.Ordinal))
+            {
+                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    c = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
+                    d = 0d;
+                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
+                    b = Volkseinkommen_Berechnen(0d);
+                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    checked
+                    {
+                        a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                        d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    }
+                }
+
+                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                {
+                    if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
+                    {
+                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(c);
+                        b = Volkseinkommen_Berechnen(d);
+                        c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                            a = Volkseinkommen_Berechnen(c);
+                            b = Volkseinkommen_Berechnen(d);
+                            c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLMZ");
+                        }
+                    }
+                    else
+                    {
+                        c = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
+                        d = 0d;
+                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
+                        b = Volkseinkommen_Berechnen(0d);
+                        c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        checked
+                        {
+                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                        }
+                    }
+                }
+            }
+
+            if (string.Equals(FunktionsName, "9. L=M-Kurve", StringComparison.Ordinal))
+            {
+                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                checked
+                {
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = a;
+                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = 0d;
+                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLMZ");
+                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                }
+            }
+
+            // Same Z curve as diagram 8, on the IS-LM-Z panel with its own axis limits.
+            if (string.Equals(FunktionsName, "9. Z-Kurve", StringComparison.Ordinal))
+            {
+                c = 0d;
+                d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                checked
+                {
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                }
+            }
+
+            // Labour supply with quantity on x and the real wage on y: Ns0 at wage 0 and Ns0 +
+            // s·Max_Y at the top. The label sits below the panel at the curve's foot.
+            if (string.Equals(FunktionsName, "10. Arbeitsangebot", StringComparison.Ordinal))
+            {
+                a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                b = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
+                c = 0d;
+                checked
+                {
+                    d = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
+                    c = Form1.Koordinatensystem_Arbeits.Height - c / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    d = Form1.Koordinatensystem_Arbeits.Height - d / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Arbeits");
+                    a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Form1.Graphenbeschriftung_Arbeits_1.Top = Form1.Koordinatensystem_Arbeits.Top + Form1.Koordinatensystem_Arbeits.Height + 5;
+                    Form1.Graphenbeschriftung_Arbeits_1.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + a - Form1.Graphenbeschriftung_Arbeits_1.Width / 2d);
+                }
+            }
+
+            // Labour demand: Nd0 at wage 0, falling by d per wage unit up to the top of the axis.
+            if (string.Equals(FunktionsName, "10. Arbeitsnachfrage", StringComparison.Ordinal))
+            {
+                a = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                b = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
+                c = 0d;
+                checked
+                {
+                    d = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
+                    c = Form1.Koordinatensystem_Arbeits.Height - c / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    d = Form1.Koordinatensystem_Arbeits.Height - d / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    b = b / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Arbeits");
+                    a = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Form1.Graphenbeschriftung_Arbeits_2.Top = Form1.Koordinatensystem_Arbeits.Top + Form1.Koordinatensystem_Arbeits.Height + 5;
+                    Form1.Graphenbeschriftung_Arbeits_2.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + a - Form1.Graphenbeschriftung_Arbeits_2.Width / 2d);
+                }
+            }
+
+            checked
+            {
+                // Iso-wage curve P = W/w in the second quadrant. The real wage w = W/P goes
+                // leftward from the panel's right edge. The curve is drawn as 25 segments, for e =
+                // 0 to 24, over price levels from 0.1 upward. The +0.1 offset keeps the first
+                // point off P = 0, where W/P would be infinite. The loop test e <= 25 only applies
+                // after the increment, so 25 segments are drawn, not 26.
+                if (string.Equals(FunktionsName, "11. Iso-Lohnkurve", StringComparison.Ordinal))
+                {
+                    e = 0;
+                    do
+                    {
+                        c = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * e + 0.1;
+                        d = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * (e + 1) + 0.1;
+                        a = Conversions.ToDouble(Form1.Lohnsatz.Text) / c;
+                        b = Conversions.ToDouble(Form1.Lohnsatz.Text) / d;
+                        c = Form1.Koordinatensystem_Totalmodell_Q2.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
+                        a = Form1.Koordinatensystem_Totalmodell_Q2.Width - a / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
+                        d = Form1.Koordinatensystem_Totalmodell_Q2.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
+                        b = Form1.Koordinatensystem_Totalmodell_Q2.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Iso-Lohnkurve");
+                        e = e + 1;
+                    }
+                    while (e <= 25);
+                }
+
+                // Production function Y = A·N^α in the fourth quadrant, drawn as 35 segments from
+                // N = 0.1. y grows downward from the top edge here, so the axis points down. The
+                // +0.1 keeps Math.Pow away from 0.
+                if (string.Equals(FunktionsName, "11. Produktionsfunktion", StringComparison.Ordinal))
+                {
+                    f = 0;
+                    do
+                    {
+                        c = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * f + 0.1;
+                        d = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * (f + 1) + 0.1;
+                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(c, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(d, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
+                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
+                        d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Produktionsfunktion");
+                        f = f + 1;
+                    }
+                    while (f <= 35);
+                }
+
+                // Labour supply in the third quadrant, mirrored: the real wage goes leftward from
+                // the right edge and labour goes downward from the top. That links it to the
+                // iso-wage and production quadrants.
+                if (string.Equals(FunktionsName, "11. Arbeitsangebot", StringComparison.Ordinal))
+                {
+                    c = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                    d = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
+                    a = 0d;
+                    b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
+                    c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    a = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    b = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
+                }
+
+                if (string.Equals(FunktionsName, "11. Arbeitsnachfrage", StringComparison.Ordinal))
+                {
+                    c = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                    d = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
+                    a = 0d;
+                    b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
+                    c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    a = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    b = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
+                }
+
+                // Aggregate supply in the first quadrant. 20 segments run from price level 0 up to
+                // the equilibrium price level, then 15 more from there to Max_Y1_Total, with a dot
+                // at the joint. Calling the ratchet first keeps Lohnsatz, which both the
+                // equilibrium price level and employment read, consistent with the ratchet setting
+                // before anything is drawn.
+                if (string.Equals(FunktionsName, "11. GesamtesAngebot", StringComparison.Ordinal))
+                {
+                    Sperrklinkeneffekt_berechnen();
+                    g = Gleichgewichtiges_Preisniveau();
+                    h = 0;
+                    do
+                    {
+                        c = h * (g / 20d);
+                        d = (h + 1) * (g / 20d);
+                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(c), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(d), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
+                        h = h + 1;
+                    }
+                    while (h <= 19);
+                    // b and d still hold the pixel end of the last segment of the first loop,
+                    // which is the equilibrium price point.
+                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 2, Color.Black, "GesamtGütermarkt");
+                    h = 0;
+                    do
+                    {
+                        // The equilibrium price level is computed again on every pass. It reads
+                        // the same boxes each time, so all passes share one value.
+                        c = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * h;
+                        d = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * (h + 1);
+                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(c), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(d), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
+                        h = h + 1;
+                    }
+                    while (h <= 14);
+                }
+
+                // Aggregate demand in the first quadrant, 30 segments from price level 0 up to j =
+                // v·M/(Y + Y·k). Example: v = 2, M = 300, Y = 500, k = 0.2 gives 600/600 = 1.
+                if (string.Equals(FunktionsName, "11. GesamteNachfrage", StringComparison.Ordinal))
+                {
+                    l = Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.NominaleGeldmenge.Text);
+                    k = Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text);
+                    j = l / k;
+                    i = 0;
+                    do
+                    {
+                        c = i * (j / 30d);
+                        d = (i + 1) * (j / 30d);
+                        a = Gesamtwirtschaftliche_Nachfrage_Berechnen(c);
+                        b = Gesamtwirtschaftliche_Nachfrage_Berechnen(d);
+                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
+                        i = i + 1;
+                    }
+                    while (i <= 29);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills a dot of diameter Radius centred on the given pixel. Only the diagram names listed
+        /// below are recognised. The graphics object is created per call and disposed at the end.
+        /// </summary>
+        public static void Kreis_Zeichnen(long X1_Kor, long Y1_Kor, byte Radius, Color Farbe, string Diagramm)
+        {
+            Graphics a = default;
+            var b = new SolidBrush(Color.Red);
+            b.Color = Farbe;
+            Rectangle c = default;
+            checked
+            {
+                // Subtracting half the diameter centres the bounding box on the point. Example:
+                // point (100, 50) with radius 4 gives a box from (98, 48).
+                c.X = (int)Math.Round(X1_Kor - Radius / 2d);
+                c.Y = (int)Math.Round(Y1_Kor - Radius / 2d);
+                c.Width = Radius;
+                c.Height = Radius;
+                if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_IS.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_Mi.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                if (string.Equals(Diagramm, "LM", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_LM.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                if (string.Equals(Diagramm, "ISLM", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_ISLM.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                if (string.Equals(Diagramm, "ISLMZ", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                if (string.Equals(Diagramm, "GesamtGütermarkt", StringComparison.Ordinal))
+                {
+                    a = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
+                    a.FillEllipse(b, c);
+                }
+
+                b.Dispose();
+                a.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Draws an X of half-size Länge through the point. Only the YY, IS and Mi diagrams are
+        /// handled.
+        /// </summary>
+        public static void Kreuz_Zeichnen(long X1_Kor, long Y1_Kor, long Länge, byte Dicke, Color Farbe, string Diagramm)
+        {
+            Graphics a = default;
+            var b = new Pen(Color.Red);
+            b.Color = Farbe;
+            b.Width = Dicke;
+            if (string.Equals(Diagramm, "YY", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_YY.CreateGraphics();
+                checked
+                {
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                }
+            }
+
+            if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_IS.CreateGraphics();
+                checked
+                {
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                }
+            }
+
+            if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Mi.CreateGraphics();
+                checked
+                {
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                }
+            }
+
+            b.Dispose();
+            a.Dispose();
+        }
+
+        /// <summary>
+        /// Draws one straight segment on the panel named by Diagramm. The names here are the
+        /// diagram keys used by Funktionen_Einzeichnen, not curve names. A new Graphics object is
+        /// created and disposed on every call, which the many-segment curves repeat dozens of times
+        /// per redraw.
+        /// </summary>
+        public static void Linie_Zeichnen(long X1_Kor, long Y1_Kor, long X2_Kor, long Y2_Kor, byte Dicke, Color Farbe, string Diagramm)
+        {
+            Graphics a = default;
+            var b = new Pen(Color.Red);
+            b.Color = Farbe;
+            b.Width = Dicke;
+            if (string.Equals(Diagramm, "YY", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_YY.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Inv", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Inv.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_IS.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Mi.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "LM", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_LM.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "ISLM", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_ISLM.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Devisen", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Devisen.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Z", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Z.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "ISLMZ", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Arbeits", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Arbeits.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Iso-Lohnkurve", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Totalmodell_Q2.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Produktionsfunktion", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Totalmodell_Q4.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "Total_Arbeit", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Totalmodell_Q3.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            if (string.Equals(Diagramm, "GesamtGütermarkt", StringComparison.Ordinal))
+            {
+                a = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
+                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+            }
+
+            b.Dispose();
+            a.Dispose();
+        }
+
+        /// <summary>
+        /// Planned investment I = I0 − b·i. A rate of −1 means "read Zinssatz". The result is
+        /// rounded to a whole number. Example: I0 = 100, b = 20, i = 3 gives 40.
+        /// </summary>
+        public static long Investition_Berechnen(double Gegebener_Zinssatz, bool Zinsen_Kleiner_Null_Ignorieren)
+        {
+            long a;
+            if (Gegebener_Zinssatz == -1d)
+                Gegebener_Zinssatz = Conversions.ToDouble(Form1.Zinssatz.Text);
+            checked
+            {
+                a = (long)Math.Round(Conversions.ToLong(Form1.AutonomeInvestition.Text) - Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) * Gegebener_Zinssatz);
+                // Negative investment is cut to 0 only when Investitionen_GrGlNull is checked and
+                // the caller has not asked to keep negatives. The investment diagram passes true
+                // so its line can run into negative values. The non-short-circuit & operators
+                // evaluate all three terms, which is harmless here because none has side effects.
+                if ((bool)Form1.Investitionen_GrGlNull.Checked & a < 0L & !Zinsen_Kleiner_Null_Ignorieren)
+                    a = 0L;
+                return a;
+            }
+        }
+
+        /// <summary>
+        /// Net capital export as a function of the domestic rate relative to the foreign rate,
+        /// using Marginale_Kapitalimportquote as the slope. −1 means "read Zinssatz_3". Above the
+        /// foreign rate, capital flows in and the result is positive. Below it, capital flows out
+        /// and the result is negative. Equal rates give 0. Example: domestic 5, foreign 3, slope 10
+        /// gives +20; domestic 1 gives −20. The three branches cover every case except NaN, which
+        /// returns 0.
+        /// </summary>
+        public static double Netto_Kapitaleport_Berechnen(double Zinss)
+        {
+            double a = default, b = default;
+            if (Zinss == -1d)
+                Zinss = Conversions.ToDouble(Form1.Zinssatz_3.Text);
+            if ((double)Zinss > Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            {
+                b = (Zinss - Conversions.ToDouble(Form1.Zinssatz_Ausland.Text)) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
+                a = 0d;
+            }
+
+            if ((double)Zinss < Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            {
+                a = (Conversions.ToDouble(Form1.Zinssatz_Ausland.Text) - Zinss) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
+                b = 0d;
+            }
+
+            if ((double)Zinss == Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            {
+                a = 0d;
+                b = 0d;
+            }
+
+            return b - a;
+        }
+
+        /// <summary>
+        /// Budget deficit G − t·Y, with Y at the form's interest rate. Positive means a deficit.
+        /// Example: G = 60, t = 0.25, Y = 500 gives 60 − 125 = −65.
+        /// </summary>
+        public static long StaatlichesBudgetDefizit_Berechnen()
+        {
+            long a;
+            long b = Conversions.ToLong(Form1.Staatsausgaben.Text);
+            a = Volkseinkommen_Berechnen(-1d);
+            long c;
+            double d = Conversions.ToDouble(Form1.Steuersatz.Text);
+            checked
+            {
+                c = (long)Math.Round(d * a);
+                return b - c;
+            }
+        }
+
+        /// <summary>
+        /// Multiplier 1/(1 − c·(1 − t)). Example: c = 0.8, t = 0.25 gives 1/(1 − 0.6) = 2.5. When
+        /// the denominator is exactly 0 (c = 1 and t = 0), the value 999999999999999999 is returned
+        /// in place of an infinite result. Volkseinkommen_Berechnen and callers compare against
+        /// that exact number.
+        /// </summary>
+        public static double Multiplikator_Berechnen()
+        {
+            if (1d - Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) == 0d)
+                return 999999999999999999d;
+            else
+            {
+                return 1d / (1d - Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)));
+            }
+        }
+
+        /// <summary>
+        /// Finds the price level at which aggregate supply equals aggregate demand by bisection
+        /// over the range 0 to Max_Y1_Total. It starts at half the range. On each pass it moves up
+        /// when supply is below demand and down otherwise, and each step is half the previous one.
+        /// Passes run for a = 2 to 10, so there are nine steps. Example: with Max_Y1_Total = 100
+        /// the start is 50 and the steps are 25, 12.5, … down to 100/1024 ≈ 0.098, which is the
+        /// final resolution. The result is only meaningful when supply minus demand changes sign
+        /// once in that range. Otherwise the search drifts toward an edge without reporting it.
+        /// </summary>
+        public static double Gesamtwirtschaftliches_Gleichgewicht_Berechnen()
+        {
+            int a;
+            double b = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 2d;
+            a = 2;
+            checked
+            {
+                do
+                {
+                    // The comparison direction assumes supply rises and demand falls with the
+                    // price level. Swapping the branches would push the search away from the
+                    // crossing.
+                    if (Gesamtwirtschaftliches_Angebot_Berechnen(b) < Gesamtwirtschaftliche_Nachfrage_Berechnen(b))
+                        b += Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, a);
+                    else
+                    {
+                        b -= Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, a);
+                    }
+
+                    // The step shrinks as 2^a, so raising the upper bound of a gives finer
+                    // resolution at the cost of more supply and demand evaluations per call.
+                    a = a + 1;
+                }
+                while (a <= 10);
+                return b;
+            }
+        }
+
+        public static double Gesamtwirtschaftliches_Angebot_Berechnen(double Preisniveau)
+        {
+            var result = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Preisniveau), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+            return result;
+        }
+
+        /// <summary>
+        /// Aggregate demand at a price level: solve the money market for the interest rate, clamp
+        /// it into the speculative-demand band, then take national income at that rate from the
+        /// goods market.
+        /// </summary>
+        public static double Gesamtwirtschaftliche_Nachfrage_Berechnen(double Preisniveauu)
+        {
+            // Interest rate implied by the money market at this price level. It falls as the price
+            // level rises, because the real money supply NominaleGeldmenge/P grows. A price level
+            // of 0 gives −infinity here, which the lower clamp then catches.
+            double a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) + (Conversions.ToDouble(Form1.Volkseinkommen_2.Text) - Conversions.ToDouble(Form1.VorsichtskassenSatz.Text)) / (Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text)) - Conversions.ToDouble(Form1.NominaleGeldmenge.Text) / (Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Preisniveauu);
+            // Above the upper band limit the rate is held at L_S_Obergrenze_i and below the lower
+            // one at L_S_Untergrenze_i. This is where the vertical and horizontal pieces of the
+            // money-demand curve come from.
+            if (a > Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text))
+                a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+            if (a < Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text))
+                a = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+            return Module1.Volkseinkommen_Berechnen(a);
+        }
+
+        /// <summary>
+        /// National income Y = multiplier × (autonomous consumption + investment + government
+        /// spending). −1 means "use the interest rate from the Zinssatz box". The value
+        /// 999999999999999999 is returned as a marker for an infinite multiplier. Example:
+        /// multiplier 2.5, C0 = 100, I = 40, G = 60 gives 500. In the checked context, the
+        /// double-to-long cast throws OverflowException when the product exceeds the long range.
+        /// </summary>
+        public static long Volkseinkommen_Berechnen(double Gegebener_Zinssatz)
+        {
+            if (Gegebener_Zinssatz == -1d)
+                Gegebener_Zinssatz = Conversions.ToDouble(Form1.Zinssatz.Text);
+            // This compares against the exact sentinel that Multiplikator_Berechnen returns when
+            // the denominator is zero. Changing one constant without the other would break the
+            // check.
+            if (Module1.Multiplikator_Berechnen() == 999999999999999999d)
+                return 999999999999999999L;
+            else
+            {
+                checked
+                {
+                    return (long)Math.Round(Module1.Multiplikator_Berechnen() * (Conversions.ToLong(Form1.AutonomerKonsum.Text) + Module1.Investition_Berechnen(Gegebener_Zinssatz, false) + Conversions.ToLong(Form1.Staatsausgaben.Text)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns whether the text converts to a double under the VB conversion rules. It returns
+        /// false instead of throwing. The trimmed string assigned inside is never used after the
+        /// assignment. The ProjectData calls reproduce VB's Err-object bookkeeping around the
+        /// catch.
+        /// </summary>
+        public static bool Eingabe_Auf_Zahl_Prüfen(string Prüfling)
+        {
+            Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            bool result;
+            try
+            {
+                Prüfling = Strings.Trim(Conversion.Str(Conversions.ToDouble(Prüfling)));
+                result = true;
+            }
+            catch (Exception e)
+            {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(e);
+                result = false;
+                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Returns true for values from 0 to 1 inclusive. Non-numeric text throws here, so callers
+        /// should check Eingabe_Auf_Zahl_Prüfen first.
+        /// </summary>
+        public static bool Eingabe_Auf_Prozentsatz_Prüfen(string Prüfling)
+        {
+            if (Conversions.ToDouble(Prüfling) >= 0d & Conversions.ToDouble(Prüfling) <= 1d)
+                return true;
+            else
+            {
+                return false;
+            }
+        }
+
+        public static string Punkt_Zu_Komma(string Zahl)
+        {
+            // Replaces every dot with a comma, starting at position 1 with no count limit (−1). A
+            // number formatted with thousands separators would be changed as well.
+            return Strings.Replace(Zahl, ".", ",", 1, -1, CompareMethod.Binary);
+        }
+    }
+}
