@@ -1,4 +1,8 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -269,6 +273,344 @@ namespace MakroSimulator
             else
             {
             }
+        }
+
+        /// <summary>
+        /// Every input box, in the order that Speichern and Laden write and read them.
+        /// </summary>
+        private TextBox[] Eingabefelder => new TextBox[] {
+            AutonomerKonsum, MarginalerKonsum, AutonomeInvestition, ZinsreagibilitätInvestition, Zinssatz, Staatsausgaben, Steuersatz,
+            MonetäreBasis, MindestreserveSatz, Bargeldumlauf, Sichteinlagen, Preisniveau,
+            Volkseinkommen_2, Geldumlaufgeschwindigkeit, VorsichtskassenSatz, Zinssatz_2, L_S_Obergrenze_i, L_S_Untergrenze_i, ZinsreagibilitätSpekulationskasse,
+            Volkseinkommen_3, Wechselkurs, Volkseinkommen_Ausland, Marginale_Exportquote_Ya, Marginale_Exportquote_e, Marginale_Importquote_Y, Marginale_Importquote_e,
+            Marginale_Kapitalimportquote, Zinssatz_3, Zinssatz_Ausland,
+            Arbeits_Nachfr_Koeff_0, Arbeits_Nachfr_Koeff_WP, Arbeits_Angeb_Koeff_0, Arbeits_Angeb_Koeff_WP, Lohnsatz, Preisniveau_2, ProdFunktion_FanktorA, GrenzProdArbeit,
+            Punkt1_X_YY, Punkt1_Y_YY, Punkt2_X_YY, Punkt2_Y_YY,
+            Max_X_YY, Max_Y_YY, Max_X_Inv, Max_X_IS, Max_X_Mi, Max_X_LM, Max_X_ISLM, Max_X_Devisen, Max_Y_Devisen, Max_X_Z, Max_X_ISLMZ,
+            Max_X_Arbeits, Max_Y_Arbeits, Max_X1_Total, Max_Y1_Total, Max_X2_Total, Max_Y2_Total };
+
+        /// <summary>
+        /// The inputs that are rates and must lie between 0 and 1.
+        /// </summary>
+        private TextBox[] Prozentsätze => new TextBox[] {
+            MarginalerKonsum, Zinssatz, Steuersatz, MindestreserveSatz, VorsichtskassenSatz, Zinssatz_2, L_S_Obergrenze_i, L_S_Untergrenze_i,
+            Marginale_Exportquote_Ya, Marginale_Importquote_Y, Zinssatz_3, Zinssatz_Ausland };
+
+        private CheckBox[] Optionsfelder => new CheckBox[] {
+            Investitionen_GrGlNull, StaatsBudget_Null, Plot_Angeboht, Plot_Konsum, Plot_Investition, Plot_Nachfrage,
+            Plot_Punkt1_YY, Plot_Punkt2_YY, Plot_PunkteDifferenz_YY, Punkt1_YY_Mitbewegen, Punkt2_YY_Mitbewegen, Lohnsatz_Nach_Oben_Flexibel, Sperrklinkeneffekt };
+
+        /// <summary>
+        /// The items of the menu Ansicht; the item at index n - 1 shows chart n.
+        /// </summary>
+        private ToolStripMenuItem[] Ansicht_Menüpunkte => new ToolStripMenuItem[] {
+            MenuItem_Gütermarkt, MenuItem_Investitionen, MenuItem_IS_Kurve, MenuItem_GeldAngebohtUndNachfrage, MenuItem_LM_Kurve, MenuItem_ISLM_Kurve,
+            MenuItem_Devisenmarkt, MenuItem_Z_Kurve, MenuItem_ISLMZ_Kurve, MenuItem_Arbeits_Kurve, MenuItem_Totalmodelle };
+
+        private static readonly string[][] Funktionsnamen = {
+            new string[0],
+            new[] { "1. Güterangeboht", "1. Konsumgüternachfrage", "1. Investitionsfunktion", "1. Güternachfrage" },
+            new[] { "2. Investitionen", "2. Zinsen" },
+            new[] { "3. I=S-Kurve", "3. Zinsen" },
+            new[] { "4. Geldangeboht", "4. Geldnachfrage" },
+            new[] { "5. L=M-Kurve" },
+            new[] { "6. I=S-Kurve", "6. L=M-Kurve" },
+            new[] { "7. Devisenangebot", "7. Devisennachfrage" },
+            new[] { "8. Z-Kurve" },
+            new[] { "9. I=S-Kurve", "9. L=M-Kurve", "9. Z-Kurve" },
+            new[] { "10. Arbeitsangebot", "10. Arbeitsnachfrage" } };
+
+        private const string Dateikennung = "MakroSimulator";
+
+        private string[] Startwerte;
+
+        private string[] Letzte_Gültige_Werte;
+
+        private string Letzter_Wert(TextBox Feld)
+        {
+            return Letzte_Gültige_Werte[Array.IndexOf(Eingabefelder, Feld)];
+        }
+
+        private static string Als_Text(double Wert)
+        {
+            return Module1.Punkt_Zu_Komma(Conversion.Str(Math.Round(Wert, 4)));
+        }
+
+        /// <summary>
+        /// Checks every input, computes every result, aligns the sliders and asks for a redraw. A
+        /// box that holds no number, a rate outside 0..1 or a value that does not fit its slider
+        /// gets a message, and all boxes go back to their last valid values.
+        /// </summary>
+        public void Werteingabe_Getätigt()
+        {
+            if (!Module1.Form1_Fertig_Geladen)
+                return;
+            string Fehler = null;
+            foreach (TextBox Feld in Eingabefelder)
+            {
+                if (!Module1.Eingabe_Auf_Zahl_Prüfen(Feld.Text))
+                    Fehler = "Bitte geben Sie eine Zahl ein.";
+                else if (Prozentsätze.Contains(Feld) && !Module1.Eingabe_Auf_Prozentsatz_Prüfen(Feld.Text))
+                    Fehler = "Bitte geben Sie einen Satz zwischen 0 und 1 ein.";
+            }
+
+            if (Fehler == null)
+            {
+                try
+                {
+                    Werte_Berechnen();
+                }
+                catch (Exception ex) when (ex is ArgumentException || ex is OverflowException)
+                {
+                    Fehler = "Der Wert liegt außerhalb des zulässigen Bereichs.";
+                }
+            }
+
+            if (Fehler != null)
+            {
+                TextBox[] Felder = Eingabefelder;
+                for (int i = 0; i < Felder.Length; i++)
+                    Felder[i].Text = Letzte_Gültige_Werte[i];
+                Werte_Berechnen();
+            }
+
+            Letzte_Gültige_Werte = Werte_Lesen();
+            Module1.FunktionenNeuzeichnen_Erforderlich = true;
+            if (Fehler != null)
+                MessageBox.Show(Fehler, "Ungültige Eingabe", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        private void Werte_Berechnen()
+        {
+            // Gütermarkt. With a balanced budget G = t·Y, and Y = m·(C0 + I + G) gives G = t·m·(C0 + I) / (1 − t·m).
+            if (StaatsBudget_Null.Checked)
+            {
+                double t = Conversions.ToDouble(Steuersatz.Text), m = Module1.Multiplikator_Berechnen();
+                Staatsausgaben.Text = Conversion.Str(checked((long)Math.Round(t * m * (Conversions.ToLong(AutonomerKonsum.Text) + Module1.Investition_Berechnen(-1d, false)) / (1d - t * m))));
+            }
+
+            Volkseinkommen.Text = Conversion.Str(Module1.Volkseinkommen_Berechnen(-1d));
+            Multiplikator.Text = Als_Text(Module1.Multiplikator_Berechnen());
+            VerfügbaresEinkommen.Text = Conversion.Str(Module1.VerfügbaresEinkommen_Berechnen());
+            StaatsBudgetDefizit.Text = Conversion.Str(Module1.StaatlichesBudgetDefizit_Berechnen());
+            Investitionshöhe.Text = Conversion.Str(Module1.Investition_Berechnen(-1d, false));
+            if (Punkt1_YY_Mitbewegen.Checked)
+            {
+                Punkt1_X_YY.Text = Volkseinkommen.Text;
+                Punkt1_Y_YY.Text = Volkseinkommen.Text;
+            }
+
+            if (Punkt2_YY_Mitbewegen.Checked)
+            {
+                Punkt2_X_YY.Text = Volkseinkommen.Text;
+                Punkt2_Y_YY.Text = Volkseinkommen.Text;
+            }
+
+            PunkteDifferenz_X_YY.Text = Als_Text(Conversions.ToDouble(Punkt2_X_YY.Text) - Conversions.ToDouble(Punkt1_X_YY.Text));
+            PunkteDifferenz_Y_YY.Text = Als_Text(Conversions.ToDouble(Punkt2_Y_YY.Text) - Conversions.ToDouble(Punkt1_Y_YY.Text));
+
+            // Geldangebot: the monetary base B = C + r·D holds after every change. A new B scales C
+            // and D alike; otherwise a new r moves D, and C and D give B.
+            double B = Conversions.ToDouble(MonetäreBasis.Text), r = Conversions.ToDouble(MindestreserveSatz.Text);
+            double C = Conversions.ToDouble(Bargeldumlauf.Text), D = Conversions.ToDouble(Sichteinlagen.Text);
+            if (B != Conversions.ToDouble(Letzter_Wert(MonetäreBasis)))
+            {
+                double Faktor = B / (C + r * D);
+                Bargeldumlauf.Text = Als_Text(C * Faktor);
+                Sichteinlagen.Text = Als_Text(D * Faktor);
+            }
+            else
+            {
+                Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
+                MonetäreBasis.Text = Als_Text(C + r * Conversions.ToDouble(Sichteinlagen.Text));
+            }
+
+            C = Conversions.ToDouble(Bargeldumlauf.Text);
+            D = Conversions.ToDouble(Sichteinlagen.Text);
+            double M = C + D;
+            Mindestreserve.Text = Als_Text(r * D);
+            NominaleGeldmenge.Text = Als_Text(M);
+            GeldmengenMultiplikator.Text = Als_Text(M / Conversions.ToDouble(MonetäreBasis.Text));
+            Bargeldquote.Text = Als_Text(C / D);
+            RealeGeldmenge.Text = Conversion.Str(checked((long)Math.Round(M / Conversions.ToDouble(Preisniveau.Text))));
+
+            // Geldnachfrage: L = Y/v + k·Y/v + s·(upper − i), the speculative part held within 0 .. s·(upper − lower).
+            double Y = Conversions.ToDouble(Volkseinkommen_2.Text), v = Conversions.ToDouble(Geldumlaufgeschwindigkeit.Text);
+            double Obergrenze = Conversions.ToDouble(L_S_Obergrenze_i.Text), Untergrenze = Conversions.ToDouble(L_S_Untergrenze_i.Text);
+            double s = Conversions.ToDouble(ZinsreagibilitätSpekulationskasse.Text);
+            double Kasse = Y / v + Conversions.ToDouble(VorsichtskassenSatz.Text) * Y / v;
+            double Spekulation = Math.Min(Math.Max(s * (Obergrenze - Conversions.ToDouble(Zinssatz_2.Text)), 0d), s * (Obergrenze - Untergrenze));
+            Transaktionskasse.Text = Als_Text(Y / v);
+            Vorsichtskasse.Text = Als_Text(Kasse - Y / v);
+            Spekulationskasse.Text = Als_Text(Spekulation);
+            L_Gesamt.Text = Als_Text(Kasse + Spekulation);
+            Gleichgewichtszinssatz.Text = Als_Text(Math.Min(Math.Max(Obergrenze - (M / Conversions.ToDouble(Preisniveau.Text) - Kasse) / s, Untergrenze), Obergrenze));
+
+            // Außenwirtschaft.
+            double Ex = Conversions.ToDouble(Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Marginale_Exportquote_e.Text) * Conversions.ToDouble(Wechselkurs.Text);
+            double Im = Conversions.ToDouble(Marginale_Importquote_Y.Text) * Conversions.ToDouble(Volkseinkommen_3.Text) - Conversions.ToDouble(Marginale_Importquote_e.Text) * Conversions.ToDouble(Wechselkurs.Text);
+            double Netto = Module1.Netto_Kapitaleport_Berechnen(-1d);
+            Exporte.Text = Als_Text(Ex);
+            Importe.Text = Als_Text(Im);
+            Aussenbeitrag.Text = Als_Text(Ex - Im);
+            Kapitalimport.Text = Als_Text(Math.Max(Netto, 0d));
+            Kapitalexport.Text = Als_Text(Math.Max(-Netto, 0d));
+            Netto_Kapitalimport.Text = Als_Text(Netto);
+            Zahlungsbilanz.Text = Als_Text(Ex - Im + Netto);
+
+            // Arbeitsmarkt.
+            Module1.Sperrklinkeneffekt_berechnen();
+            double w = Conversions.ToDouble(Lohnsatz.Text) / Conversions.ToDouble(Preisniveau_2.Text);
+            Reallohnsatz.Text = Als_Text(w);
+            Arbeitsangebot.Text = Als_Text(Conversions.ToDouble(Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Arbeits_Angeb_Koeff_WP.Text) * w);
+            Arbeitsnachfrage.Text = Als_Text(Conversions.ToDouble(Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Arbeits_Nachfr_Koeff_WP.Text) * w);
+
+            Alle_Slider_Ausrichten_Max();
+            Alle_Slider_Ausrichten_Value();
+        }
+
+        /// <summary>
+        /// Copies the sliders into the boxes and recomputes. A slider copy that does not fit (a
+        /// reserve ratio that moves the demand deposits past their slider) is reported by
+        /// Werteingabe_Getätigt, which puts the boxes back.
+        /// </summary>
+        public void Scroll_Getätigt()
+        {
+            try
+            {
+                Slider_Value_Nach_Texteigabe_Kopieren();
+            }
+            catch (Exception ex) when (ex is ArgumentException || ex is OverflowException)
+            {
+            }
+
+            Werteingabe_Getätigt();
+        }
+
+        /// <summary>
+        /// A new reserve ratio r moves the demand deposits D so that the monetary base B = C + r·D
+        /// stays. It also sets Slide_Sichteinlagen, which Slider_Value_Nach_Texteigabe_Kopieren
+        /// copies into Sichteinlagen right after calling this.
+        /// </summary>
+        public void Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen()
+        {
+            double r = Conversions.ToDouble(MindestreserveSatz.Text);
+            if (!Module1.Form1_Fertig_Geladen || r == Conversions.ToDouble(Letzter_Wert(MindestreserveSatz)))
+                return;
+            double D = (Conversions.ToDouble(MonetäreBasis.Text) - Conversions.ToDouble(Bargeldumlauf.Text)) / r;
+            Slide_Sichteinlagen.Value = Conversions.ToInteger(Conversion.Int(D));
+            Sichteinlagen.Text = Als_Text(D);
+        }
+
+        public void Max_Wert_Geändert()
+        {
+            Alle_Slider_Ausrichten_Max();
+            Module1.FunktionenNeuzeichnen_Erforderlich = true;
+        }
+
+        /// <summary>
+        /// Checks the item of the shown chart in the menu Ansicht and unchecks the others.
+        /// </summary>
+        public void Hanke_Im_Menü_Ansicht_Setzen()
+        {
+            ToolStripMenuItem[] Menüpunkte = Ansicht_Menüpunkte;
+            for (int i = 0; i < Menüpunkte.Length; i++)
+                Menüpunkte[i].Checked = i + 1 == Module1.Angezeigte_Funktionen;
+        }
+
+        /// <summary>
+        /// Draws the curves of the shown chart anew; chart 1 only those whose Plot box is checked.
+        /// </summary>
+        public void Funktionen_Neuzeichnen()
+        {
+            int n = Module1.Angezeigte_Funktionen;
+            if (n == 11)
+                Button3_Click(this, EventArgs.Empty);
+            if (n < 1 || n > 10)
+                return;
+            new PictureBox[] { null, Koordinatensystem_YY, Koordinatensystem_Inv, Koordinatensystem_IS, Koordinatensystem_Mi, Koordinatensystem_LM,
+                Koordinatensystem_ISLM, Koordinatensystem_Devisen, Koordinatensystem_Z, Koordinatensystem_ISLMZ, Koordinatensystem_Arbeits }[n].Refresh();
+            CheckBox[] Plot = { Plot_Angeboht, Plot_Konsum, Plot_Investition, Plot_Nachfrage };
+            PictureBox[] Beschriftung = { Graphenbeschriftung_YY_1, Graphenbeschriftung_YY_2, Graphenbeschriftung_YY_3, Graphenbeschriftung_YY_4 };
+            for (int i = 0; i < Funktionsnamen[n].Length; i++)
+            {
+                if (n == 1 && !Plot[i].Checked)
+                    Beschriftung[i].Left = 999999;
+                else
+                    Module1.Funktionen_Einzeichnen(Funktionsnamen[n][i]);
+            }
+
+            if (n == 1)
+                Punkte_Zeichnen();
+        }
+
+        private void Punkte_Zeichnen()
+        {
+            double Breite = Koordinatensystem_YY.Width / Conversions.ToDouble(Max_X_YY.Text), Höhe = Koordinatensystem_YY.Height / Conversions.ToDouble(Max_Y_YY.Text);
+            long X1 = (long)Math.Round(Conversions.ToDouble(Punkt1_X_YY.Text) * Breite), Y1 = (long)Math.Round(Koordinatensystem_YY.Height - Conversions.ToDouble(Punkt1_Y_YY.Text) * Höhe);
+            long X2 = (long)Math.Round(Conversions.ToDouble(Punkt2_X_YY.Text) * Breite), Y2 = (long)Math.Round(Koordinatensystem_YY.Height - Conversions.ToDouble(Punkt2_Y_YY.Text) * Höhe);
+            if (Plot_Punkt1_YY.Checked)
+                Module1.Kreuz_Zeichnen(X1, Y1, 5, 2, Color.DarkGreen, "YY");
+            if (Plot_Punkt2_YY.Checked)
+                Module1.Kreuz_Zeichnen(X2, Y2, 5, 2, Color.DarkGreen, "YY");
+            if (Plot_PunkteDifferenz_YY.Checked)
+            {
+                Module1.Linie_Zeichnen(X1, Y1, X2, Y1, 1, Color.DarkGreen, "YY");
+                Module1.Linie_Zeichnen(X2, Y1, X2, Y2, 1, Color.DarkGreen, "YY");
+            }
+        }
+
+        /// <summary>
+        /// Shows the mouse position over a chart in chart units beside its axes.
+        /// </summary>
+        private void Koordinaten_Anzeigen(PictureBox Koordinatensystem, Control Max_X, Control Max_Y, MouseEventArgs e)
+        {
+            Koordinatenanzeiger_Y.Left = Max_Y.Left;
+            Koordinatenanzeiger_Y.Top = Koordinatensystem.Top - Koordinatenanzeiger_Y.Height / 2 + e.Y;
+            Koordinatenanzeiger_Y.Text = Conversions.ToString(Math.Round((Koordinatensystem.Height - e.Y) * Conversions.ToDouble(Max_Y.Text) / Koordinatensystem.Height, 3));
+            Koordinatenanzeiger_X.Top = Max_X.Top;
+            Koordinatenanzeiger_X.Left = Koordinatensystem.Left - Koordinatenanzeiger_X.Width / 2 + e.X;
+            Koordinatenanzeiger_X.Text = Conversions.ToString(Math.Round(e.X * Conversions.ToDouble(Max_X.Text) / Koordinatensystem.Width, 3));
+            Module1.KoordinatenAnzeiger_Erforderlich = true;
+        }
+
+        public string[] Werte_Lesen()
+        {
+            return Eingabefelder.Select(Feld => Feld.Text).Concat(Optionsfelder.Select(Option => Conversions.ToString(Option.Checked))).ToArray();
+        }
+
+        public void Werte_Schreiben(string[] Werte)
+        {
+            TextBox[] Felder = Eingabefelder;
+            CheckBox[] Optionen = Optionsfelder;
+            for (int i = 0; i < Felder.Length; i++)
+                Felder[i].Text = Werte[i];
+            for (int i = 0; i < Optionen.Length; i++)
+                Optionen[i].Checked = Conversions.ToBoolean(Werte[Felder.Length + i]);
+        }
+
+        public void Datei_Speichern(string Pfad)
+        {
+            File.WriteAllLines(Pfad, new[] { Dateikennung }.Concat(Werte_Lesen()));
+        }
+
+        /// <summary>
+        /// Reads a file that Datei_Speichern wrote back into the boxes and recomputes. Any other
+        /// file gets a message and changes nothing.
+        /// </summary>
+        public bool Datei_Laden(string Pfad)
+        {
+            string[] Zeilen = File.ReadAllLines(Pfad);
+            int Felder = Eingabefelder.Length;
+            if (Zeilen.Length != 1 + Felder + Optionsfelder.Length || Zeilen[0] != Dateikennung || !Zeilen.Skip(1 + Felder).All(Zeile => Zeile == "True" || Zeile == "False"))
+            {
+                MessageBox.Show("Diese Datei enthält keine gespeicherten Eingaben.", "Laden", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+
+            Werte_Schreiben(Zeilen.Skip(1).ToArray());
+            Werteingabe_Getätigt();
+            return true;
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace MakroSimulator
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
         public void Formular_Ausrichten()

@@ -8,10 +8,8 @@ namespace MakroSimulator
 {
     
     
-    internal sealed class Module1
+    internal sealed partial class Module1
     {
-        
-        public static int Angezeigte_Funktionen;
 
         public static bool FunktionenNeuzeichnen_Erforderlich;
 
