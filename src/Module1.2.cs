@@ -1299,10 +1299,10 @@ namespace MakroSimulator
         /// </summary>
         public static double Gesamtwirtschaftliche_Nachfrage_Berechnen(double Preisniveauu)
         {
-            // Interest rate implied by the money market at this price level. It falls as the price
-            // level rises, because the real money supply NominaleGeldmenge/P grows. A price level
-            // of 0 gives −infinity here, which the lower clamp then catches.
-            double a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) + (Conversions.ToDouble(Form1.Volkseinkommen_2.Text) - Conversions.ToDouble(Form1.VorsichtskassenSatz.Text)) / (Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text)) - Conversions.ToDouble(Form1.NominaleGeldmenge.Text) / (Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Preisniveauu);
+            // Interest rate implied by the money market at this price level: Y/v + k·Y/v + s·(upper − i)
+            // = NominaleGeldmenge/P. It rises with the price level, because the real money supply
+            // shrinks. A price level of 0 gives −infinity here, which the lower clamp then catches.
+            double a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) + (Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text)) / (Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text)) - Conversions.ToDouble(Form1.NominaleGeldmenge.Text) / (Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Preisniveauu);
             // Above the upper band limit the rate is held at L_S_Obergrenze_i and below the lower
             // one at L_S_Untergrenze_i. This is where the vertical and horizontal pieces of the
             // money-demand curve come from.

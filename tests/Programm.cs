@@ -21,9 +21,18 @@ namespace MakroSimulator.Tests
     {
         protected readonly Form1 Form;
 
+        /// <summary>Exceptions that the form's handlers and timers raised.</summary>
+        private static readonly List<Exception> Fehler = new List<Exception>();
+
+        static Programm()
+        {
+            Application.ThreadException += (s, e) => Fehler.Add(e.Exception);
+        }
+
         protected Programm()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Fehler.Clear();
             Form = My.MyProject.Forms.Form1;
             Form.Show();
             Warten();
@@ -32,6 +41,7 @@ namespace MakroSimulator.Tests
         public void Dispose()
         {
             Form.Dispose();
+            Assert.Empty(Fehler);
         }
 
         /// <summary>Lets the form's timers tick for a while.</summary>
