@@ -274,6 +274,7 @@ namespace MakroSimulator {
                 if (Dialog.ShowDialog(this) == DialogResult.OK) {
                     this.Datei_Speichern(Dialog.FileName);
                 }
+                MakroSimulator.Module1.FormularNeuausrichten_Erforderlich = true;
             }
         }
         
@@ -283,6 +284,7 @@ namespace MakroSimulator {
                 if (Dialog.ShowDialog(this) == DialogResult.OK) {
                     this.Datei_Laden(Dialog.FileName);
                 }
+                MakroSimulator.Module1.FormularNeuausrichten_Erforderlich = true;
             }
         }
         
@@ -291,13 +293,13 @@ namespace MakroSimulator {
         }
         
         private void MenuItem_Hilfe2_Click(object sender, EventArgs e) {
-            MessageBox.Show("Links stehen die Eingaben der fünf Märkte auf ihren Registerkarten. Geben Sie einen Wert ein und bestätigen Sie ihn mit der Eingabetaste "
+            this.Meldung("Links stehen die Eingaben der fünf Märkte auf ihren Registerkarten. Geben Sie einen Wert ein und bestätigen Sie ihn mit der Eingabetaste "
                 + "oder verlassen Sie das Feld; Dezimalzahlen schreiben Sie mit Komma (0,800). Mit den Schiebereglern verändern Sie die Werte stufenlos.\n\n"
-                + "Im Menü Ansicht wählen Sie das Diagramm, das rechts gezeigt wird. Die Felder an den Achsen legen deren Höchstwerte fest.", "Hilfe");
+                + "Im Menü Ansicht wählen Sie das Diagramm, das rechts gezeigt wird. Die Felder an den Achsen legen deren Höchstwerte fest.", "Hilfe", MessageBoxIcon.Information);
         }
         
         private void MenuItem_Über_Click(object sender, EventArgs e) {
-            MessageBox.Show("MakroSimulator", "Über");
+            this.Meldung("MakroSimulator", "Über", MessageBoxIcon.Information);
         }
         
         private void Eingabefeld_KeyDown(object sender, KeyEventArgs e) {

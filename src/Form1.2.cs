@@ -377,7 +377,17 @@ namespace MakroSimulator
             Letzte_Gültige_Werte = Werte_Lesen();
             Module1.FunktionenNeuzeichnen_Erforderlich = true;
             if (Fehler != null)
-                MessageBox.Show(Fehler, "Ungültige Eingabe", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                Meldung(Fehler, "Ungültige Eingabe", MessageBoxIcon.Exclamation);
+        }
+
+        /// <summary>
+        /// Shows a message. The box paints over the charts, which are drawn straight onto the
+        /// screen, so they are laid out and drawn anew afterwards.
+        /// </summary>
+        private void Meldung(string Text, string Titel, MessageBoxIcon Symbol)
+        {
+            MessageBox.Show(Text, Titel, MessageBoxButtons.OK, Symbol);
+            Module1.FormularNeuausrichten_Erforderlich = true;
         }
 
         private void Werte_Berechnen()
@@ -604,7 +614,7 @@ namespace MakroSimulator
             int Felder = Eingabefelder.Length;
             if (Zeilen.Length != 1 + Felder + Optionsfelder.Length || Zeilen[0] != Dateikennung || !Zeilen.Skip(1 + Felder).All(Zeile => Zeile == "True" || Zeile == "False"))
             {
-                MessageBox.Show("Diese Datei enthält keine gespeicherten Eingaben.", "Laden", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                Meldung("Diese Datei enthält keine gespeicherten Eingaben.", "Laden", MessageBoxIcon.Exclamation);
                 return false;
             }
 
