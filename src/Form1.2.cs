@@ -593,10 +593,10 @@ namespace MakroSimulator
         {
             TextBox[] Felder = Eingabefelder;
             CheckBox[] Optionen = Optionsfelder;
-            for (int i = 0; i < Felder.Length; i++)
-                Felder[i].Text = Werte[i];
             for (int i = 0; i < Optionen.Length; i++)
                 Optionen[i].Checked = Conversions.ToBoolean(Werte[Felder.Length + i]);
+            for (int i = 0; i < Felder.Length; i++)
+                Felder[i].Text = Werte[i];
         }
 
         public void Datei_Speichern(string Pfad)

@@ -36,6 +36,9 @@ namespace MakroSimulator.Tests
             Eingeben(Form.Staatsausgaben, "100");
             Schieben(Form.Slide_MonetäreBasis, 300);
             Form.Sperrklinkeneffekt.Checked = true;
+            Form.Investitionen_GrGlNull.Checked = true;
+            Form.StaatsBudget_Null.Checked = true;
+            Form.Punkt1_YY_Mitbewegen.Checked = true;
             Form.MenuItem_Neu.PerformClick();
             Assert.Equal("60", Form.Staatsausgaben.Text);
             Assert.Equal(200, Zahl(Form.MonetäreBasis));
@@ -43,6 +46,7 @@ namespace MakroSimulator.Tests
             Assert.False(Form.Sperrklinkeneffekt.Checked);
             Assert.True(Form.Lohnsatz_Nach_Oben_Flexibel.Enabled);
             Assert.Equal(600, Zahl(Form.Volkseinkommen));
+            Assert.Equal(300, Zahl(Form.Punkt1_X_YY));
         }
 
         [Fact]
