@@ -118,11 +118,7 @@ namespace MakroSimulator {
         }
         
         private void Max_Y_ISLM_ValueChanged(object sender, EventArgs e) {
-            this.Max_Y_ISLM_Anzeige.Text = Strings.Trim(Conversion.Str(Convert.ToInt32(100 * this.Max_Y_ISLM.Value))) + "%";
-            
-            if (MakroSimulator.Module1.Form1_Fertig_Geladen) {
-                this.Max_Wert_Geändert();
-            }
+            this.Max_Y_Anzeigen(this.Max_Y_ISLM, this.Max_Y_ISLM_Anzeige);
         }
         
         private void Lohnsatz_Nach_Oben_Flexibel_CheckedChanged(object sender, EventArgs e) {
