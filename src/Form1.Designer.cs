@@ -376,7 +376,7 @@ namespace MakroSimulator
                 Koordinatensystembeschriftung_Total_4.Top = SplitContainer1.Panel2.Height - 28;
                 Max_Y1_Total.Left = Koordinatensystem_Totalmodell_Q2.Left + Koordinatensystem_Totalmodell_Q2.Width + 15;
                 Max_Y1_Total.Top = 10;
-                Max_Y2_Total.Left = Koordinatensystem_Totalmodell_Q2.Left + Koordinatensystem_Totalmodell_Q2.Width - Max_X2_Total.Width - 15;
+                Max_Y2_Total.Left = Koordinatensystem_Totalmodell_Q2.Left + Koordinatensystem_Totalmodell_Q2.Width - Max_Y2_Total.Width - 15;
                 Max_Y2_Total.Top = SplitContainer1.Panel2.Height - 40;
                 Max_X2_Total.Left = 15;
                 Max_X2_Total.Top = Koordinatensystem_Totalmodell_Q2.Top + Koordinatensystem_Totalmodell_Q2.Height - 30;
