@@ -39,13 +39,13 @@ namespace MakroSimulator
                 Slide_Zins_2.Value = checked((int)Math.Round(1000d * Conversions.ToDouble(Zinssatz_2.Text)));
                 // Conversion.Int drops the fraction and rounds toward negative infinity, so "7,9"
                 // gives 7 and "-0,5" gives -1. The other fields use Math.Round instead.
-                Slide_Geldumlaufgeschwindigkeit.Value = Conversions.ToInteger(Conversion.Int((object)Geldumlaufgeschwindigkeit.Text));
-                Slide_Sichteinlagen.Value = Conversions.ToInteger(Conversion.Int((object)Sichteinlagen.Text));
-                Slide_Bargeldumlauf.Value = Conversions.ToInteger(Conversion.Int((object)Bargeldumlauf.Text));
+                Slide_Geldumlaufgeschwindigkeit.Value = Conversions.ToInteger(Conversion.Int(Geldumlaufgeschwindigkeit.Text));
+                Slide_Sichteinlagen.Value = Conversions.ToInteger(Conversion.Int(Sichteinlagen.Text));
+                Slide_Bargeldumlauf.Value = Conversions.ToInteger(Conversion.Int(Bargeldumlauf.Text));
                 Slide_L_S_Obergrenze_i.Value = checked((int)Math.Round(1000d * Conversions.ToDouble(L_S_Obergrenze_i.Text)));
                 Slide_L_S_Untergrenze_i.Value = checked((int)Math.Round(1000d * Conversions.ToDouble(L_S_Untergrenze_i.Text)));
-                Slide_ZinsreagibilitätSpekulationskasse.Value = Conversions.ToInteger(Conversion.Int((object)ZinsreagibilitätSpekulationskasse.Text));
-                Slide_Volkseinkommen_2.Value = Conversions.ToInteger(Conversion.Int((object)Volkseinkommen_2.Text));
+                Slide_ZinsreagibilitätSpekulationskasse.Value = Conversions.ToInteger(Conversion.Int(ZinsreagibilitätSpekulationskasse.Text));
+                Slide_Volkseinkommen_2.Value = Conversions.ToInteger(Conversion.Int(Volkseinkommen_2.Text));
                 Slide_Zins_3.Value = checked((int)Math.Round(1000d * Conversions.ToDouble(Zinssatz_3.Text)));
                 Slide_Zins_Ausland.Value = checked((int)Math.Round(1000d * Conversions.ToDouble(Zinssatz_Ausland.Text)));
                 Slide_Preisniveau_2.Value = checked((int)Math.Round(100d * Conversions.ToDouble(Preisniveau_2.Text)));
@@ -645,8 +645,8 @@ namespace MakroSimulator
                 Slide_Zins.Maximum = 1000;
                 Slide_StaatsAusg.Maximum = checked((int)Conversions.ToLong(Max_Y_YY.Text));
                 Slide_Steuern.Maximum = 1000;
-                Slide_Bargeldumlauf.Maximum = Conversions.ToInteger(Conversion.Int((object)Max_X_Mi.Text));
-                Slide_Sichteinlagen.Maximum = Conversions.ToInteger(Conversion.Int((object)Max_X_Mi.Text));
+                Slide_Bargeldumlauf.Maximum = Conversions.ToInteger(Conversion.Int(Max_X_Mi.Text));
+                Slide_Sichteinlagen.Maximum = Conversions.ToInteger(Conversion.Int(Max_X_Mi.Text));
                 Slide_MindestreserveSatz.Maximum = 1000;
                 // The price level runs from 0,01 to 3,00 in hundredths. The minimum of 1 keeps it
                 // above zero.

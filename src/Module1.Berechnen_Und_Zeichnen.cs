@@ -34,7 +34,7 @@ namespace MakroSimulator
         public static void Sperrklinkeneffekt_berechnen()
         {
             double a, b, c;
-            if (!(bool)Form1.Sperrklinkeneffekt.Checked)
+            if (!Form1.Sperrklinkeneffekt.Checked)
             {
             }
             else
@@ -77,7 +77,7 @@ namespace MakroSimulator
                 b = c;
             if (a <= c)
             {
-                if (!(bool)Form1.Lohnsatz_Nach_Oben_Flexibel.Checked)
+                if (!Form1.Lohnsatz_Nach_Oben_Flexibel.Checked)
                     b = a;
                 else
                 {
@@ -278,7 +278,7 @@ namespace MakroSimulator
             // that case the curve is drawn in two pieces with a dot at the kink.
             if (string.Equals(FunktionsName, "3. I=S-Kurve", StringComparison.Ordinal))
             {
-                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                if (!Form1.Investitionen_GrGlNull.Checked)
                 {
                     c = Convert.ToDouble(Form1.Max_Y_IS.Value);
                     d = 0d;
@@ -294,7 +294,7 @@ namespace MakroSimulator
                     }
                 }
 
-                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                if (Form1.Investitionen_GrGlNull.Checked)
                 {
                     // The kink I0/b exists only for a positive interest sensitivity. Otherwise the
                     // plain straight line is drawn.
@@ -481,7 +481,7 @@ namespace MakroSimulator
             // Same IS construction as in diagram 3, on the combined IS-LM panel.
             if (string.Equals(FunktionsName, "6. I=S-Kurve", StringComparison.Ordinal))
             {
-                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                if (!Form1.Investitionen_GrGlNull.Checked)
                 {
                     c = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
                     d = 0d;
@@ -497,7 +497,7 @@ namespace MakroSimulator
                     }
                 }
 
-                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                if (Form1.Investitionen_GrGlNull.Checked)
                 {
                     if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
                     {
@@ -650,7 +650,7 @@ namespace MakroSimulator
 
             if (string.Equals(FunktionsName, "9. I=S-Kurve", StringComparison.Ordinal))
             {
-                if (!(bool)Form1.Investitionen_GrGlNull.Checked)
+                if (!Form1.Investitionen_GrGlNull.Checked)
                 {
                     c = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
                     d = 0d;
@@ -666,7 +666,7 @@ namespace MakroSimulator
                     }
                 }
 
-                if ((bool)Form1.Investitionen_GrGlNull.Checked)
+                if (Form1.Investitionen_GrGlNull.Checked)
                 {
                     if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
                     {
@@ -865,9 +865,9 @@ namespace MakroSimulator
                     a = 0d;
                     b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
                     c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    a = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    a = Form1.Koordinatensystem_Totalmodell_Q3.Width;
                     d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    b = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    b = Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
                     Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
                 }
 
@@ -878,9 +878,9 @@ namespace MakroSimulator
                     a = 0d;
                     b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
                     c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    a = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    a = Form1.Koordinatensystem_Totalmodell_Q3.Width;
                     d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    b = (long)Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    b = Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
                     Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
                 }
 
@@ -1074,85 +1074,85 @@ namespace MakroSimulator
             if (string.Equals(Diagramm, "YY", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_YY.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Inv", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Inv.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_IS.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Mi.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "LM", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_LM.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "ISLM", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_ISLM.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Devisen", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Devisen.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Z", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Z.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "ISLMZ", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Arbeits", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Arbeits.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Iso-Lohnkurve", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Totalmodell_Q2.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Produktionsfunktion", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Totalmodell_Q4.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Total_Arbeit", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Totalmodell_Q3.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "GesamtGütermarkt", StringComparison.Ordinal))
             {
                 a = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
-                a.DrawLine(b, (float)X1_Kor, (float)Y1_Kor, (float)X2_Kor, (float)Y2_Kor);
+                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             b.Dispose();
@@ -1175,7 +1175,7 @@ namespace MakroSimulator
                 // the caller has not asked to keep negatives. The investment diagram passes true
                 // so its line can run into negative values. The non-short-circuit & operators
                 // evaluate all three terms, which is harmless here because none has side effects.
-                if ((bool)Form1.Investitionen_GrGlNull.Checked & a < 0L & !Zinsen_Kleiner_Null_Ignorieren)
+                if (Form1.Investitionen_GrGlNull.Checked & a < 0L & !Zinsen_Kleiner_Null_Ignorieren)
                     a = 0L;
                 return a;
             }
@@ -1194,19 +1194,19 @@ namespace MakroSimulator
             double a = default, b = default;
             if (Zinss == -1d)
                 Zinss = Conversions.ToDouble(Form1.Zinssatz_3.Text);
-            if ((double)Zinss > Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            if (Zinss > Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
                 b = (Zinss - Conversions.ToDouble(Form1.Zinssatz_Ausland.Text)) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
                 a = 0d;
             }
 
-            if ((double)Zinss < Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            if (Zinss < Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
                 a = (Conversions.ToDouble(Form1.Zinssatz_Ausland.Text) - Zinss) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
                 b = 0d;
             }
 
-            if ((double)Zinss == Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            if (Zinss == Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
                 a = 0d;
                 b = 0d;
