@@ -102,8 +102,7 @@ namespace MakroSimulator
         /// </summary>
         public static double GleichgewichtigerLohnsatz()
         {
-            var result = (Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text)) * Conversions.ToDouble(Form1.Preisniveau_2.Text) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text));
-            return result;
+            return (Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text)) * Conversions.ToDouble(Form1.Preisniveau_2.Text) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text));
         }
 
         /// <summary>
@@ -113,8 +112,7 @@ namespace MakroSimulator
         /// </summary>
         public static double Gleichgewichtiges_Preisniveau()
         {
-            var result = 1d / (Module1.GleichgewichtigerLohnsatz() / Conversions.ToDouble(Form1.Lohnsatz.Text));
-            return result;
+            return 1d / (Module1.GleichgewichtigerLohnsatz() / Conversions.ToDouble(Form1.Lohnsatz.Text));
         }
 
         /// <summary>
@@ -125,8 +123,7 @@ namespace MakroSimulator
         {
             checked
             {
-                var result = (long)Math.Round(Module1.Volkseinkommen_Berechnen(-1d) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)));
-                return result;
+                return (long)Math.Round(Module1.Volkseinkommen_Berechnen(-1d) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)));
             }
         }
 
@@ -1288,8 +1285,7 @@ namespace MakroSimulator
 
         public static double Gesamtwirtschaftliches_Angebot_Berechnen(double Preisniveau)
         {
-            var result = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Preisniveau), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-            return result;
+            return Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Preisniveau), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
         }
 
         /// <summary>
