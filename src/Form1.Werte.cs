@@ -459,7 +459,7 @@ namespace MakroSimulator
             // Außenwirtschaft.
             double Ex = Conversions.ToDouble(Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Marginale_Exportquote_e.Text) * Conversions.ToDouble(Wechselkurs.Text);
             double Im = Conversions.ToDouble(Marginale_Importquote_Y.Text) * Conversions.ToDouble(Volkseinkommen_3.Text) - Conversions.ToDouble(Marginale_Importquote_e.Text) * Conversions.ToDouble(Wechselkurs.Text);
-            double Netto = Module1.Netto_Kapitaleport_Berechnen(-1d);
+            double Netto = Module1.Netto_Kapitalimport_Berechnen(-1d);
             Exporte.Text = Als_Text(Ex);
             Importe.Text = Als_Text(Im);
             Aussenbeitrag.Text = Als_Text(Ex - Im);

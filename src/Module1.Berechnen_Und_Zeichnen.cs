@@ -33,7 +33,7 @@ namespace MakroSimulator
         /// </summary>
         public static void Sperrklinkeneffekt_berechnen()
         {
-            double a, b, c;
+            double Reallohn_GG, Lohnsatz_GG, Preisniveau_GG;
             if (!Form1.Sperrklinkeneffekt.Checked)
             {
             }
@@ -41,16 +41,16 @@ namespace MakroSimulator
             {
                 // This must run before the wage is read below, because the equilibrium search
                 // itself reads Lohnsatz through the labour functions.
-                c = Gesamtwirtschaftliches_Gleichgewicht_Berechnen();
+                Preisniveau_GG = Gesamtwirtschaftliches_Gleichgewicht_Berechnen();
                 // The real wage at which labour supply and demand meet: Ns0 + s·w = Nd0 − d·w
                 // gives w = −(Ns0 − Nd0)/(s + d). Example: Ns0 = 20, Nd0 = 100, s = d = 2 gives w
                 // = 80/4 = 20.
-                a = -1d * ((Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text)) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text)));
+                Reallohn_GG = -1d * ((Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text)) / (Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) + Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text)));
                 // Nominal wage = real wage × price level. Example: real wage 20 at price level 1.5
                 // gives 30.
-                b = a * c;
-                if (Conversions.ToDouble(Form1.Lohnsatz.Text) < b)
-                    Form1.Lohnsatz.Text = Module1.Punkt_Zu_Komma(Conversion.Str(b));
+                Lohnsatz_GG = Reallohn_GG * Preisniveau_GG;
+                if (Conversions.ToDouble(Form1.Lohnsatz.Text) < Lohnsatz_GG)
+                    Form1.Lohnsatz.Text = Module1.Punkt_Zu_Komma(Conversion.Str(Lohnsatz_GG));
             }
         }
 
@@ -64,35 +64,35 @@ namespace MakroSimulator
         /// </summary>
         public static double Eingesetzte_Menge_Arbeit_Errechnen(double Preisniveau)
         {
-            double a, b, c;
+            double Arbeitsangebot, Menge_Arbeit, Arbeitsnachfrage;
 
             // Labour supply Ns = Ns0 + s·(W/P). Example: Ns0 = 20, s = 2, W = 30, P = 1.5 gives 20
             // + 2·20 = 60.
-            a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
-            b = default;
+            Arbeitsangebot = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
+            Menge_Arbeit = default;
             // Labour demand Nd = Nd0 − d·(W/P). With the example above and Nd0 = 100, d = 2, this
             // gives 100 − 40 = 60, so both sides agree at that price level.
-            c = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
-            if (a > c)
-                b = c;
-            if (a <= c)
+            Arbeitsnachfrage = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text) * (Conversions.ToDouble(Form1.Lohnsatz.Text) / Preisniveau);
+            if (Arbeitsangebot > Arbeitsnachfrage)
+                Menge_Arbeit = Arbeitsnachfrage;
+            if (Arbeitsangebot <= Arbeitsnachfrage)
             {
                 if (!Form1.Lohnsatz_Nach_Oben_Flexibel.Checked)
-                    b = a;
+                    Menge_Arbeit = Arbeitsangebot;
                 else
                 {
                     // With an upward-flexible wage, employment is read off the supply curve at
                     // GleichgewichtigerLohnsatz. That value already includes Preisniveau_2, not
                     // the Preisniveau argument of this call.
-                    b = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * Module1.GleichgewichtigerLohnsatz();
+                    Menge_Arbeit = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text) * Module1.GleichgewichtigerLohnsatz();
                 }
             }
 
             // Negative employment is clamped to 0. This keeps the Math.Pow calls in the supply
             // functions from getting a negative base, which returns NaN for fractional exponents.
-            if (b < 0d)
-                b = 0d;
-            return b;
+            if (Menge_Arbeit < 0d)
+                Menge_Arbeit = 0d;
+            return Menge_Arbeit;
         }
 
         /// <summary>
@@ -631,8 +631,8 @@ namespace MakroSimulator
             {
                 c = 0d;
                 d = Conversions.ToDouble(Form1.Max_Y_Z.Text);
-                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
                 c = Form1.Koordinatensystem_Z.Height - c / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
                 a = a / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
                 d = Form1.Koordinatensystem_Z.Height - d / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
@@ -749,8 +749,8 @@ namespace MakroSimulator
             {
                 c = 0d;
                 d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
-                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitaleport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
                 c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
                 a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
                 d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
@@ -959,56 +959,56 @@ namespace MakroSimulator
         /// </summary>
         public static void Kreis_Zeichnen(long X1_Kor, long Y1_Kor, byte Radius, Color Farbe, string Diagramm)
         {
-            Graphics a = default;
-            var b = new SolidBrush(Color.Red);
-            b.Color = Farbe;
-            Rectangle c = default;
+            Graphics GRAPHICS = default;
+            var MyBrush = new SolidBrush(Color.Red);
+            MyBrush.Color = Farbe;
+            Rectangle MyRectangle = default;
             checked
             {
                 // Subtracting half the diameter centres the bounding box on the point. Example:
                 // point (100, 50) with radius 4 gives a box from (98, 48).
-                c.X = (int)Math.Round(X1_Kor - Radius / 2d);
-                c.Y = (int)Math.Round(Y1_Kor - Radius / 2d);
-                c.Width = Radius;
-                c.Height = Radius;
+                MyRectangle.X = (int)Math.Round(X1_Kor - Radius / 2d);
+                MyRectangle.Y = (int)Math.Round(Y1_Kor - Radius / 2d);
+                MyRectangle.Width = Radius;
+                MyRectangle.Height = Radius;
                 if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_IS.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_IS.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
                 if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_Mi.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_Mi.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
                 if (string.Equals(Diagramm, "LM", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_LM.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_LM.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
                 if (string.Equals(Diagramm, "ISLM", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_ISLM.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_ISLM.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
                 if (string.Equals(Diagramm, "ISLMZ", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
                 if (string.Equals(Diagramm, "GesamtGütermarkt", StringComparison.Ordinal))
                 {
-                    a = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
-                    a.FillEllipse(b, c);
+                    GRAPHICS = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
+                    GRAPHICS.FillEllipse(MyBrush, MyRectangle);
                 }
 
-                b.Dispose();
-                a.Dispose();
+                MyBrush.Dispose();
+                GRAPHICS.Dispose();
             }
         }
 
@@ -1018,42 +1018,42 @@ namespace MakroSimulator
         /// </summary>
         public static void Kreuz_Zeichnen(long X1_Kor, long Y1_Kor, long Länge, byte Dicke, Color Farbe, string Diagramm)
         {
-            Graphics a = default;
-            var b = new Pen(Color.Red);
-            b.Color = Farbe;
-            b.Width = Dicke;
+            Graphics GRAPHICS = default;
+            var MyPen = new Pen(Color.Red);
+            MyPen.Color = Farbe;
+            MyPen.Width = Dicke;
             if (string.Equals(Diagramm, "YY", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_YY.CreateGraphics();
+                GRAPHICS = Form1.Koordinatensystem_YY.CreateGraphics();
                 checked
                 {
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
                 }
             }
 
             if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_IS.CreateGraphics();
+                GRAPHICS = Form1.Koordinatensystem_IS.CreateGraphics();
                 checked
                 {
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
                 }
             }
 
             if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Mi.CreateGraphics();
+                GRAPHICS = Form1.Koordinatensystem_Mi.CreateGraphics();
                 checked
                 {
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
-                    a.DrawLine(b, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor - Länge, X1_Kor + Länge, Y1_Kor + Länge);
+                    GRAPHICS.DrawLine(MyPen, X1_Kor - Länge, Y1_Kor + Länge, X1_Kor + Länge, Y1_Kor - Länge);
                 }
             }
 
-            b.Dispose();
-            a.Dispose();
+            MyPen.Dispose();
+            GRAPHICS.Dispose();
         }
 
         /// <summary>
@@ -1064,96 +1064,96 @@ namespace MakroSimulator
         /// </summary>
         public static void Linie_Zeichnen(long X1_Kor, long Y1_Kor, long X2_Kor, long Y2_Kor, byte Dicke, Color Farbe, string Diagramm)
         {
-            Graphics a = default;
-            var b = new Pen(Color.Red);
-            b.Color = Farbe;
-            b.Width = Dicke;
+            Graphics GRAPHICS = default;
+            var MyPen = new Pen(Color.Red);
+            MyPen.Color = Farbe;
+            MyPen.Width = Dicke;
             if (string.Equals(Diagramm, "YY", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_YY.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_YY.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Inv", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Inv.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Inv.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "IS", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_IS.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_IS.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Mi", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Mi.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Mi.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "LM", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_LM.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_LM.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "ISLM", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_ISLM.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_ISLM.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Devisen", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Devisen.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Devisen.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Z", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Z.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Z.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "ISLMZ", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_ISLMZ.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Arbeits", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Arbeits.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Arbeits.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Iso-Lohnkurve", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Totalmodell_Q2.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Totalmodell_Q2.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Produktionsfunktion", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Totalmodell_Q4.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Totalmodell_Q4.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "Total_Arbeit", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Totalmodell_Q3.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Totalmodell_Q3.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
             if (string.Equals(Diagramm, "GesamtGütermarkt", StringComparison.Ordinal))
             {
-                a = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
-                a.DrawLine(b, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
+                GRAPHICS = Form1.Koordinatensystem_Totalmodell_Q1.CreateGraphics();
+                GRAPHICS.DrawLine(MyPen, X1_Kor, Y1_Kor, X2_Kor, Y2_Kor);
             }
 
-            b.Dispose();
-            a.Dispose();
+            MyPen.Dispose();
+            GRAPHICS.Dispose();
         }
 
         /// <summary>
@@ -1162,54 +1162,54 @@ namespace MakroSimulator
         /// </summary>
         public static long Investition_Berechnen(double Gegebener_Zinssatz, bool Zinsen_Kleiner_Null_Ignorieren)
         {
-            long a;
+            long Investition;
             if (Gegebener_Zinssatz == -1d)
                 Gegebener_Zinssatz = Conversions.ToDouble(Form1.Zinssatz.Text);
             checked
             {
-                a = (long)Math.Round(Conversions.ToLong(Form1.AutonomeInvestition.Text) - Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) * Gegebener_Zinssatz);
+                Investition = (long)Math.Round(Conversions.ToLong(Form1.AutonomeInvestition.Text) - Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) * Gegebener_Zinssatz);
                 // Negative investment is cut to 0 only when Investitionen_GrGlNull is checked and
                 // the caller has not asked to keep negatives. The investment diagram passes true
                 // so its line can run into negative values. The non-short-circuit & operators
                 // evaluate all three terms, which is harmless here because none has side effects.
-                if (Form1.Investitionen_GrGlNull.Checked & a < 0L & !Zinsen_Kleiner_Null_Ignorieren)
-                    a = 0L;
-                return a;
+                if (Form1.Investitionen_GrGlNull.Checked & Investition < 0L & !Zinsen_Kleiner_Null_Ignorieren)
+                    Investition = 0L;
+                return Investition;
             }
         }
 
         /// <summary>
-        /// Net capital export as a function of the domestic rate relative to the foreign rate,
+        /// Net capital import as a function of the domestic rate relative to the foreign rate,
         /// using Marginale_Kapitalimportquote as the slope. −1 means "read Zinssatz_3". Above the
         /// foreign rate, capital flows in and the result is positive. Below it, capital flows out
         /// and the result is negative. Equal rates give 0. Example: domestic 5, foreign 3, slope 10
         /// gives +20; domestic 1 gives −20. The three branches cover every case except NaN, which
         /// returns 0.
         /// </summary>
-        public static double Netto_Kapitaleport_Berechnen(double Zinss)
+        public static double Netto_Kapitalimport_Berechnen(double Gegebener_Zinssatz)
         {
-            double a = default, b = default;
-            if (Zinss == -1d)
-                Zinss = Conversions.ToDouble(Form1.Zinssatz_3.Text);
-            if (Zinss > Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            double Kapitalexport = default, Kapitalimport = default;
+            if (Gegebener_Zinssatz == -1d)
+                Gegebener_Zinssatz = Conversions.ToDouble(Form1.Zinssatz_3.Text);
+            if (Gegebener_Zinssatz > Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
-                b = (Zinss - Conversions.ToDouble(Form1.Zinssatz_Ausland.Text)) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
-                a = 0d;
+                Kapitalimport = (Gegebener_Zinssatz - Conversions.ToDouble(Form1.Zinssatz_Ausland.Text)) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
+                Kapitalexport = 0d;
             }
 
-            if (Zinss < Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            if (Gegebener_Zinssatz < Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
-                a = (Conversions.ToDouble(Form1.Zinssatz_Ausland.Text) - Zinss) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
-                b = 0d;
+                Kapitalexport = (Conversions.ToDouble(Form1.Zinssatz_Ausland.Text) - Gegebener_Zinssatz) * Conversions.ToDouble(Form1.Marginale_Kapitalimportquote.Text);
+                Kapitalimport = 0d;
             }
 
-            if (Zinss == Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
+            if (Gegebener_Zinssatz == Conversions.ToDouble(Form1.Zinssatz_Ausland.Text))
             {
-                a = 0d;
-                b = 0d;
+                Kapitalexport = 0d;
+                Kapitalimport = 0d;
             }
 
-            return b - a;
+            return Kapitalimport - Kapitalexport;
         }
 
         /// <summary>
@@ -1218,15 +1218,15 @@ namespace MakroSimulator
         /// </summary>
         public static long StaatlichesBudgetDefizit_Berechnen()
         {
-            long a;
-            long b = Conversions.ToLong(Form1.Staatsausgaben.Text);
-            a = Volkseinkommen_Berechnen(-1d);
-            long c;
-            double d = Conversions.ToDouble(Form1.Steuersatz.Text);
+            long Volkseinkommen;
+            long Staatsausgaben = Conversions.ToLong(Form1.Staatsausgaben.Text);
+            Volkseinkommen = Volkseinkommen_Berechnen(-1d);
+            long Steuereinnahmen;
+            double Steuersatz = Conversions.ToDouble(Form1.Steuersatz.Text);
             checked
             {
-                c = (long)Math.Round(d * a);
-                return b - c;
+                Steuereinnahmen = (long)Math.Round(Steuersatz * Volkseinkommen);
+                return Staatsausgaben - Steuereinnahmen;
             }
         }
 
@@ -1250,16 +1250,16 @@ namespace MakroSimulator
         /// Finds the price level at which aggregate supply equals aggregate demand by bisection
         /// over the range 0 to Max_Y1_Total. It starts at half the range. On each pass it moves up
         /// when supply is below demand and down otherwise, and each step is half the previous one.
-        /// Passes run for a = 2 to 10, so there are nine steps. Example: with Max_Y1_Total = 100
+        /// Passes run for Schritt = 2 to 10, so there are nine steps. Example: with Max_Y1_Total = 100
         /// the start is 50 and the steps are 25, 12.5, … down to 100/1024 ≈ 0.098, which is the
         /// final resolution. The result is only meaningful when supply minus demand changes sign
         /// once in that range. Otherwise the search drifts toward an edge without reporting it.
         /// </summary>
         public static double Gesamtwirtschaftliches_Gleichgewicht_Berechnen()
         {
-            int a;
-            double b = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 2d;
-            a = 2;
+            int Schritt;
+            double Preisniveau = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 2d;
+            Schritt = 2;
             checked
             {
                 do
@@ -1267,19 +1267,19 @@ namespace MakroSimulator
                     // The comparison direction assumes supply rises and demand falls with the
                     // price level. Swapping the branches would push the search away from the
                     // crossing.
-                    if (Gesamtwirtschaftliches_Angebot_Berechnen(b) < Gesamtwirtschaftliche_Nachfrage_Berechnen(b))
-                        b += Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, a);
+                    if (Gesamtwirtschaftliches_Angebot_Berechnen(Preisniveau) < Gesamtwirtschaftliche_Nachfrage_Berechnen(Preisniveau))
+                        Preisniveau += Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, Schritt);
                     else
                     {
-                        b -= Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, a);
+                        Preisniveau -= Conversions.ToDouble(Form1.Max_Y1_Total.Text) / Math.Pow(2d, Schritt);
                     }
 
-                    // The step shrinks as 2^a, so raising the upper bound of a gives finer
+                    // The step shrinks as 2^Schritt, so raising the upper bound of Schritt gives finer
                     // resolution at the cost of more supply and demand evaluations per call.
-                    a = a + 1;
+                    Schritt = Schritt + 1;
                 }
-                while (a <= 10);
-                return b;
+                while (Schritt <= 10);
+                return Preisniveau;
             }
         }
 
@@ -1293,20 +1293,20 @@ namespace MakroSimulator
         /// it into the speculative-demand band, then take national income at that rate from the
         /// goods market.
         /// </summary>
-        public static double Gesamtwirtschaftliche_Nachfrage_Berechnen(double Preisniveauu)
+        public static double Gesamtwirtschaftliche_Nachfrage_Berechnen(double Preisniveau)
         {
             // Interest rate implied by the money market at this price level: Y/v + k·Y/v + s·(upper − i)
             // = NominaleGeldmenge/P. It rises with the price level, because the real money supply
             // shrinks. A price level of 0 gives −infinity here, which the lower clamp then catches.
-            double a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) + (Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text)) / (Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text)) - Conversions.ToDouble(Form1.NominaleGeldmenge.Text) / (Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Preisniveauu);
+            double Zinssatz = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) + (Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text)) / (Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text)) - Conversions.ToDouble(Form1.NominaleGeldmenge.Text) / (Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Preisniveau);
             // Above the upper band limit the rate is held at L_S_Obergrenze_i and below the lower
             // one at L_S_Untergrenze_i. This is where the vertical and horizontal pieces of the
             // money-demand curve come from.
-            if (a > Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text))
-                a = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-            if (a < Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text))
-                a = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-            return Module1.Volkseinkommen_Berechnen(a);
+            if (Zinssatz > Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text))
+                Zinssatz = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+            if (Zinssatz < Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text))
+                Zinssatz = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+            return Module1.Volkseinkommen_Berechnen(Zinssatz);
         }
 
         /// <summary>
