@@ -138,37 +138,37 @@ namespace MakroSimulator
         /// </summary>
         public static void Funktionen_Einzeichnen(string FunktionsName)
         {
-            double a, b, c, d;
-            int e, f;
-            double g;
-            int h, i;
-            double j, k, l;
+            double X1, X2, Y1, Y2;
+            int Abschnitt_Iso_Lohn, Abschnitt_Produktion;
+            double Preisniveau_GG;
+            int Abschnitt_Angebot, Abschnitt_Nachfrage;
+            double Preisniveau_Max, Nenner, Zähler;
             // Aggregate supply in the income-expenditure diagram: the 45-degree line Y =
-            // expenditure, drawn from the origin to (b, b) in model units. Both branches of the
+            // expenditure, drawn from the origin to (X2, X2) in model units. Both branches of the
             // following if assign the same value.
             if (string.Equals(FunktionsName, "1. Güterangeboht", StringComparison.Ordinal))
             {
                 checked
                 {
-                    a = 0d;
-                    c = 0d;
+                    X1 = 0d;
+                    Y1 = 0d;
                     if (Conversions.ToLong(Form1.Max_X_YY.Text) >= Conversions.ToLong(Form1.Max_Y_YY.Text))
-                        b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                        X2 = Conversions.ToLong(Form1.Max_X_YY.Text);
                     else
                     {
-                        b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                        X2 = Conversions.ToLong(Form1.Max_X_YY.Text);
                     }
 
-                    d = b;
-                    // c is 0 here, so this is the bottom edge of the panel.
-                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
-                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Coral, "YY");
+                    Y2 = X2;
+                    // Y1 is 0 here, so this is the bottom edge of the panel.
+                    Y1 = Form1.Koordinatensystem_YY.Height - Y1 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    Y2 = Form1.Koordinatensystem_YY.Height - Y2 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Coral, "YY");
                     Form1.Graphenbeschriftung_YY_1.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_1.Width - 12;
                     // The label is placed left of the panel and vertically centred on the curve's
                     // left end. The 12 px gap keeps it off the axis.
-                    Form1.Graphenbeschriftung_YY_1.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_1.Height / 2d);
+                    Form1.Graphenbeschriftung_YY_1.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + Y1 - Form1.Graphenbeschriftung_YY_1.Height / 2d);
                 }
             }
 
@@ -176,55 +176,55 @@ namespace MakroSimulator
             {
                 checked
                 {
-                    a = 0d;
-                    b = Conversions.ToLong(Form1.Max_X_YY.Text);
-                    c = Conversions.ToLong(Form1.AutonomerKonsum.Text);
+                    X1 = 0d;
+                    X2 = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    Y1 = Conversions.ToLong(Form1.AutonomerKonsum.Text);
                     // Consumption C = C0 + c·(1 − t)·Y, evaluated at the right edge Y = Max_X_YY.
-                    d = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text);
-                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
-                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Red, "YY");
+                    Y2 = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text);
+                    Y1 = Form1.Koordinatensystem_YY.Height - Y1 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    Y2 = Form1.Koordinatensystem_YY.Height - Y2 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Red, "YY");
                     Form1.Graphenbeschriftung_YY_2.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_2.Width - 12;
-                    Form1.Graphenbeschriftung_YY_2.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_2.Height / 2d);
+                    Form1.Graphenbeschriftung_YY_2.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + Y1 - Form1.Graphenbeschriftung_YY_2.Height / 2d);
                 }
             }
 
             if (string.Equals(FunktionsName, "1. Investitionsfunktion", StringComparison.Ordinal))
             {
-                a = 0d;
-                b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                X1 = 0d;
+                X2 = Conversions.ToLong(Form1.Max_X_YY.Text);
                 // Investment does not depend on income here, so both ends share one value and the
                 // line is horizontal.
-                c = Investition_Berechnen(-1d, false);
-                d = Investition_Berechnen(-1d, false);
+                Y1 = Investition_Berechnen(-1d, false);
+                Y2 = Investition_Berechnen(-1d, false);
                 checked
                 {
-                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
-                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Blue, "YY");
+                    Y1 = Form1.Koordinatensystem_YY.Height - Y1 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    Y2 = Form1.Koordinatensystem_YY.Height - Y2 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Blue, "YY");
                     Form1.Graphenbeschriftung_YY_3.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_3.Width - 12;
-                    Form1.Graphenbeschriftung_YY_3.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_3.Height / 2d);
+                    Form1.Graphenbeschriftung_YY_3.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + Y1 - Form1.Graphenbeschriftung_YY_3.Height / 2d);
                 }
             }
 
             if (string.Equals(FunktionsName, "1. Güternachfrage", StringComparison.Ordinal))
             {
-                a = 0d;
+                X1 = 0d;
                 checked
                 {
-                    b = Conversions.ToLong(Form1.Max_X_YY.Text);
+                    X2 = Conversions.ToLong(Form1.Max_X_YY.Text);
                     // Aggregate demand C + I + G at Y = 0. The next line evaluates it at the right
                     // edge. The slope is c·(1 − t).
-                    c = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
-                    d = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
-                    c = Form1.Koordinatensystem_YY.Height - c / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
-                    d = Form1.Koordinatensystem_YY.Height - d / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Orange, "YY");
+                    Y1 = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
+                    Y2 = Conversions.ToLong(Form1.AutonomerKonsum.Text) + Conversions.ToDouble(Form1.MarginalerKonsum.Text) * (1d - Conversions.ToDouble(Form1.Steuersatz.Text)) * Conversions.ToLong(Form1.Max_X_YY.Text) + Investition_Berechnen(-1d, false) + Conversions.ToLong(Form1.Staatsausgaben.Text);
+                    Y1 = Form1.Koordinatensystem_YY.Height - Y1 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_YY.Text) * Form1.Koordinatensystem_YY.Width;
+                    Y2 = Form1.Koordinatensystem_YY.Height - Y2 / Conversions.ToLong(Form1.Max_Y_YY.Text) * Form1.Koordinatensystem_YY.Height;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Orange, "YY");
                     Form1.Graphenbeschriftung_YY_4.Left = Form1.Koordinatensystem_YY.Left - Form1.Graphenbeschriftung_YY_4.Width - 12;
-                    Form1.Graphenbeschriftung_YY_4.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + c - Form1.Graphenbeschriftung_YY_4.Height / 2d);
+                    Form1.Graphenbeschriftung_YY_4.Top = (int)Math.Round(Form1.Koordinatensystem_YY.Top + Y1 - Form1.Graphenbeschriftung_YY_4.Height / 2d);
                 }
             }
 
@@ -233,20 +233,20 @@ namespace MakroSimulator
             // negative investment, so the line is not bent at zero.
             if (string.Equals(FunktionsName, "2. Investitionen", StringComparison.Ordinal))
             {
-                c = Convert.ToDouble(Form1.Max_Y_Inv.Value);
-                d = 0d;
-                a = Investition_Berechnen(Convert.ToDouble(Form1.Max_Y_Inv.Value), true);
-                b = Investition_Berechnen(0d, true);
-                c = 0d;
+                Y1 = Convert.ToDouble(Form1.Max_Y_Inv.Value);
+                Y2 = 0d;
+                X1 = Investition_Berechnen(Convert.ToDouble(Form1.Max_Y_Inv.Value), true);
+                X2 = Investition_Berechnen(0d, true);
+                Y1 = 0d;
                 checked
                 {
-                    a = a / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
-                    d = Form1.Koordinatensystem_Inv.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Inv");
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Y2 = Form1.Koordinatensystem_Inv.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Inv");
                     // The label sits under the x position where the line meets the bottom edge
                     // (rate 0).
-                    Form1.Graphenbeschriftung_Inv_1.Left = (int)Math.Round(Form1.Koordinatensystem_Inv.Left - Form1.Graphenbeschriftung_Inv_1.Width / 2d + b);
+                    Form1.Graphenbeschriftung_Inv_1.Left = (int)Math.Round(Form1.Koordinatensystem_Inv.Left - Form1.Graphenbeschriftung_Inv_1.Width / 2d + X2);
                     Form1.Graphenbeschriftung_Inv_1.Top = Form1.Koordinatensystem_Inv.Top + Form1.Koordinatensystem_Inv.Height + 10;
                 }
             }
@@ -254,19 +254,19 @@ namespace MakroSimulator
             // The current interest rate as a horizontal line across the whole investment diagram.
             if (string.Equals(FunktionsName, "2. Zinsen", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.Zinssatz.Text);
-                d = Conversions.ToDouble(Form1.Zinssatz.Text);
-                a = 0d;
+                Y1 = Conversions.ToDouble(Form1.Zinssatz.Text);
+                Y2 = Conversions.ToDouble(Form1.Zinssatz.Text);
+                X1 = 0d;
                 checked
                 {
-                    b = Conversions.ToLong(Form1.Max_X_Inv.Text);
-                    c = Form1.Koordinatensystem_Inv.Height - c / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
-                    d = Form1.Koordinatensystem_Inv.Height - d / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Inv");
+                    X2 = Conversions.ToLong(Form1.Max_X_Inv.Text);
+                    Y1 = Form1.Koordinatensystem_Inv.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Y2 = Form1.Koordinatensystem_Inv.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Inv.Text) * Form1.Koordinatensystem_Inv.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Inv.Text) * Form1.Koordinatensystem_Inv.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Inv");
                     Form1.Graphenbeschriftung_Inv_2.Left = Form1.Koordinatensystem_Inv.Left - Form1.Graphenbeschriftung_Inv_2.Width - 12;
-                    Form1.Graphenbeschriftung_Inv_2.Top = (int)Math.Round(Form1.Koordinatensystem_Inv.Top + c - Form1.Graphenbeschriftung_Inv_2.Height / 2d);
+                    Form1.Graphenbeschriftung_Inv_2.Top = (int)Math.Round(Form1.Koordinatensystem_Inv.Top + Y1 - Form1.Graphenbeschriftung_Inv_2.Height / 2d);
                 }
             }
 
@@ -277,17 +277,17 @@ namespace MakroSimulator
             {
                 if (!Form1.Investitionen_GrGlNull.Checked)
                 {
-                    c = Convert.ToDouble(Form1.Max_Y_IS.Value);
-                    d = 0d;
-                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
-                    b = Volkseinkommen_Berechnen(0d);
-                    c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    Y1 = Convert.ToDouble(Form1.Max_Y_IS.Value);
+                    Y2 = 0d;
+                    X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
+                    X2 = Volkseinkommen_Berechnen(0d);
+                    Y1 = Form1.Koordinatensystem_IS.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
                     checked
                     {
-                        a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                        d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                        Y2 = Form1.Koordinatensystem_IS.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "IS");
                     }
                 }
 
@@ -299,44 +299,44 @@ namespace MakroSimulator
                     {
                         // Rate at which investment reaches 0. Example: I0 = 100, b = 20 gives 5.
                         // Above 5, income stays at the level with I = 0.
-                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(c);
-                        b = Volkseinkommen_Berechnen(d);
-                        c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Y1);
+                        X2 = Volkseinkommen_Berechnen(Y2);
+                        Y1 = Form1.Koordinatensystem_IS.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Y2 = Form1.Koordinatensystem_IS.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "IS");
                             // The second piece runs from the kink rate up to Max_Y_IS. There,
                             // floored investment makes income constant, so this piece is vertical.
-                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                            d = Conversions.ToDouble(Form1.Max_Y_IS.Text);
-                            a = Volkseinkommen_Berechnen(c);
-                            b = Volkseinkommen_Berechnen(d);
-                            c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
-                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "IS");
+                            Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            Y2 = Conversions.ToDouble(Form1.Max_Y_IS.Text);
+                            X1 = Volkseinkommen_Berechnen(Y1);
+                            X2 = Volkseinkommen_Berechnen(Y2);
+                            Y1 = Form1.Koordinatensystem_IS.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Y2 = Form1.Koordinatensystem_IS.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "IS");
+                            Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "IS");
                         }
                     }
                     else
                     {
-                        c = Convert.ToDouble(Form1.Max_Y_IS.Value);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
-                        b = Volkseinkommen_Berechnen(0d);
-                        c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                        Y1 = Convert.ToDouble(Form1.Max_Y_IS.Value);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_IS.Value));
+                        X2 = Volkseinkommen_Berechnen(0d);
+                        Y1 = Form1.Koordinatensystem_IS.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Y2 = Form1.Koordinatensystem_IS.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "IS");
                         }
                     }
                 }
@@ -344,19 +344,19 @@ namespace MakroSimulator
 
             if (string.Equals(FunktionsName, "3. Zinsen", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.Zinssatz.Text);
-                d = Conversions.ToDouble(Form1.Zinssatz.Text);
-                a = 0d;
+                Y1 = Conversions.ToDouble(Form1.Zinssatz.Text);
+                Y2 = Conversions.ToDouble(Form1.Zinssatz.Text);
+                X1 = 0d;
                 checked
                 {
-                    b = Conversions.ToLong(Form1.Max_X_IS.Text);
-                    c = Form1.Koordinatensystem_IS.Height - c / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                    d = Form1.Koordinatensystem_IS.Height - d / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "IS");
+                    X2 = Conversions.ToLong(Form1.Max_X_IS.Text);
+                    Y1 = Form1.Koordinatensystem_IS.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                    Y2 = Form1.Koordinatensystem_IS.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_IS.Text) * Form1.Koordinatensystem_IS.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_IS.Text) * Form1.Koordinatensystem_IS.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "IS");
                     Form1.Graphenbeschriftung_IS_1.Left = Form1.Koordinatensystem_IS.Left - Form1.Graphenbeschriftung_IS_1.Width - 12;
-                    Form1.Graphenbeschriftung_IS_1.Top = (int)Math.Round(Form1.Koordinatensystem_IS.Top + c - Form1.Graphenbeschriftung_IS_1.Height / 2d);
+                    Form1.Graphenbeschriftung_IS_1.Top = (int)Math.Round(Form1.Koordinatensystem_IS.Top + Y1 - Form1.Graphenbeschriftung_IS_1.Height / 2d);
                 }
             }
 
@@ -364,19 +364,19 @@ namespace MakroSimulator
             // the money-market diagram.
             if (string.Equals(FunktionsName, "4. Geldangeboht", StringComparison.Ordinal))
             {
-                c = 0d;
-                d = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
-                a = Conversions.ToLong(Form1.RealeGeldmenge.Text);
-                b = Conversions.ToLong(Form1.RealeGeldmenge.Text);
-                c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                Y1 = 0d;
+                Y2 = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
+                X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text);
+                X2 = Conversions.ToLong(Form1.RealeGeldmenge.Text);
+                Y1 = Form1.Koordinatensystem_Mi.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
                 checked
                 {
-                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Y2 = Form1.Koordinatensystem_Mi.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Mi");
                     Form1.Graphenbeschriftung_Mi_2.Top = Form1.Koordinatensystem_Mi.Top - Form1.Graphenbeschriftung_Mi_2.Height - 5;
-                    Form1.Graphenbeschriftung_Mi_2.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + a - Form1.Graphenbeschriftung_Mi_2.Width / 2d);
+                    Form1.Graphenbeschriftung_Mi_2.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + X1 - Form1.Graphenbeschriftung_Mi_2.Width / 2d);
                 }
             }
 
@@ -387,49 +387,49 @@ namespace MakroSimulator
             // mark both band corners.
             if (string.Equals(FunktionsName, "4. Geldnachfrage", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                Y1 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
                 checked
                 {
                     // Money demanded at the lower band rate. The speculative term is rounded to a
                     // whole number before it is added.
-                    a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
-                    b = Conversions.ToLong(Form1.Max_X_Mi.Text);
-                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
-                    // These values are not used, because the next block reassigns a, b, c and d
+                    X1 = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
+                    X2 = Conversions.ToLong(Form1.Max_X_Mi.Text);
+                    Y1 = Form1.Koordinatensystem_Mi.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Y2 = Form1.Koordinatensystem_Mi.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Mi");
+                    // These values are not used, because the next block reassigns X1, X2, Y1 and Y2
                     // before drawing.
-                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
                 }
 
-                a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                X1 = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
                 checked
                 {
-                    b = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
-                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
-                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "Mi");
-                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    X2 = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text) + (long)Math.Round((Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text));
+                    Y1 = Form1.Koordinatensystem_Mi.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Y2 = Form1.Koordinatensystem_Mi.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Mi");
+                    Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "Mi");
+                    Kreis_Zeichnen((long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Mi");
                     // Vertical piece from the upper band rate to the top of the axis, at T + V
                     // alone.
-                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
-                    a = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
-                    b = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
-                    c = Form1.Koordinatensystem_Mi.Height - c / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    d = Form1.Koordinatensystem_Mi.Height - d / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Mi");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.Max_Y_Mi.Text);
+                    X1 = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                    X2 = Conversions.ToDouble(Form1.Transaktionskasse.Text) + Conversions.ToDouble(Form1.Vorsichtskasse.Text);
+                    Y1 = Form1.Koordinatensystem_Mi.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Y2 = Form1.Koordinatensystem_Mi.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Mi.Text) * Form1.Koordinatensystem_Mi.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Mi.Text) * Form1.Koordinatensystem_Mi.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Mi");
                     Form1.Graphenbeschriftung_Mi_1.Top = Form1.Koordinatensystem_Mi.Top - Form1.Graphenbeschriftung_Mi_1.Height - 5;
-                    Form1.Graphenbeschriftung_Mi_1.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + a - Form1.Graphenbeschriftung_Mi_1.Width / 2d);
+                    Form1.Graphenbeschriftung_Mi_1.Left = (int)Math.Round(Form1.Koordinatensystem_Mi.Left + X1 - Form1.Graphenbeschriftung_Mi_1.Width / 2d);
                 }
             }
 
@@ -439,39 +439,39 @@ namespace MakroSimulator
             // the vertical part at 160.
             if (string.Equals(FunktionsName, "5. L=M-Kurve", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                d = Conversions.ToDouble(Form1.Max_Y_LM.Text);
+                Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                Y2 = Conversions.ToDouble(Form1.Max_Y_LM.Text);
                 checked
                 {
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = a;
-                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
-                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = X1;
+                    Y1 = Form1.Koordinatensystem_LM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Y2 = Form1.Koordinatensystem_LM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "LM");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
                     // Income at the lower band rate: the money left after full speculative demand
                     // (upper − lower)·sensitivity is scaled by v and divided by (1 + k).
-                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = 0d;
-                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
-                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    c = Form1.Koordinatensystem_LM.Height - c / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    d = Form1.Koordinatensystem_LM.Height - d / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
-                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "LM");
-                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "LM");
+                    X1 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = 0d;
+                    Y1 = Form1.Koordinatensystem_LM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Y2 = Form1.Koordinatensystem_LM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "LM");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    Y1 = Form1.Koordinatensystem_LM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Y2 = Form1.Koordinatensystem_LM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_LM.Text) * Form1.Koordinatensystem_LM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_LM.Text) * Form1.Koordinatensystem_LM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "LM");
+                    Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "LM");
+                    Kreis_Zeichnen((long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "LM");
                 }
             }
 
@@ -480,17 +480,17 @@ namespace MakroSimulator
             {
                 if (!Form1.Investitionen_GrGlNull.Checked)
                 {
-                    c = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
-                    d = 0d;
-                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
-                    b = Volkseinkommen_Berechnen(0d);
-                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    Y1 = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
+                    Y2 = 0d;
+                    X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
+                    X2 = Volkseinkommen_Berechnen(0d);
+                    Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
                     checked
                     {
-                        a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                        d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                        Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
                     }
                 }
 
@@ -498,42 +498,42 @@ namespace MakroSimulator
                 {
                     if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
                     {
-                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(c);
-                        b = Volkseinkommen_Berechnen(d);
-                        c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Y1);
+                        X2 = Volkseinkommen_Berechnen(Y2);
+                        Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
-                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                            d = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
-                            a = Volkseinkommen_Berechnen(c);
-                            b = Volkseinkommen_Berechnen(d);
-                            c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
-                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLM");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
+                            Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            Y2 = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
+                            X1 = Volkseinkommen_Berechnen(Y1);
+                            X2 = Volkseinkommen_Berechnen(Y2);
+                            Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
+                            Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "ISLM");
                         }
                     }
                     else
                     {
-                        c = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
-                        b = Volkseinkommen_Berechnen(0d);
-                        c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                        Y1 = Convert.ToDouble(Form1.Max_Y_ISLM.Value);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLM.Value));
+                        X2 = Volkseinkommen_Berechnen(0d);
+                        Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
                         }
                     }
                 }
@@ -542,37 +542,37 @@ namespace MakroSimulator
             // Same LM construction as in diagram 5, on the combined IS-LM panel.
             if (string.Equals(FunktionsName, "6. L=M-Kurve", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                d = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
+                Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                Y2 = Conversions.ToDouble(Form1.Max_Y_ISLM.Text);
                 checked
                 {
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = a;
-                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
-                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = 0d;
-                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
-                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    c = Form1.Koordinatensystem_ISLM.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    d = Form1.Koordinatensystem_ISLM.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
-                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLM");
-                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLM");
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = X1;
+                    Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = 0d;
+                    Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    Y1 = Form1.Koordinatensystem_ISLM.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Y2 = Form1.Koordinatensystem_ISLM.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLM.Text) * Form1.Koordinatensystem_ISLM.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLM.Text) * Form1.Koordinatensystem_ISLM.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
+                    Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "ISLM");
+                    Kreis_Zeichnen((long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLM");
                 }
             }
 
@@ -581,23 +581,23 @@ namespace MakroSimulator
             // zero slope Marginale_Exportquote_e divides by zero.
             if (string.Equals(FunktionsName, "7. Devisenangebot", StringComparison.Ordinal))
             {
-                a = 0d;
+                X1 = 0d;
                 checked
                 {
-                    b = Conversions.ToLong(Form1.Max_X_Devisen.Text);
-                    c = (a - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
-                    d = (b - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
-                    c = Form1.Koordinatensystem_Devisen.Height - c / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
-                    d = Form1.Koordinatensystem_Devisen.Height - d / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Devisen");
+                    X2 = Conversions.ToLong(Form1.Max_X_Devisen.Text);
+                    Y1 = (X1 - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
+                    Y2 = (X2 - Conversions.ToDouble(Form1.Kapitalimport.Text) - Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text)) / Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text);
+                    Y1 = Form1.Koordinatensystem_Devisen.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Y2 = Form1.Koordinatensystem_Devisen.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Devisen");
                     // The label goes above the panel at the x position where the supply line
                     // reaches the top of the exchange-rate axis.
-                    a = Conversions.ToDouble(Form1.Kapitalimport.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text);
-                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    X1 = Conversions.ToDouble(Form1.Kapitalimport.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text);
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
                     Form1.Graphenbeschriftung_Devisen_1.Top = Form1.Koordinatensystem_Devisen.Top - Form1.Graphenbeschriftung_Devisen_1.Height - 5;
-                    Form1.Graphenbeschriftung_Devisen_1.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + a - Form1.Graphenbeschriftung_Devisen_1.Width / 2d);
+                    Form1.Graphenbeschriftung_Devisen_1.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + X1 - Form1.Graphenbeschriftung_Devisen_1.Width / 2d);
                 }
             }
 
@@ -605,21 +605,21 @@ namespace MakroSimulator
             // from left to right. A zero Marginale_Importquote_e divides by zero.
             if (string.Equals(FunktionsName, "7. Devisennachfrage", StringComparison.Ordinal))
             {
-                a = 0d;
+                X1 = 0d;
                 checked
                 {
-                    b = Conversions.ToLong(Form1.Max_X_Devisen.Text);
-                    c = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - a) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
-                    d = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - b) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
-                    c = Form1.Koordinatensystem_Devisen.Height - c / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
-                    d = Form1.Koordinatensystem_Devisen.Height - d / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Devisen");
-                    a = Conversions.ToDouble(Form1.Kapitalexport.Text) - Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text);
-                    a = a / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    X2 = Conversions.ToLong(Form1.Max_X_Devisen.Text);
+                    Y1 = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - X1) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
+                    Y2 = (Conversions.ToDouble(Form1.Kapitalexport.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text) - X2) / Conversions.ToDouble(Form1.Marginale_Importquote_e.Text);
+                    Y1 = Form1.Koordinatensystem_Devisen.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Y2 = Form1.Koordinatensystem_Devisen.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Devisen.Text) * Form1.Koordinatensystem_Devisen.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Devisen");
+                    X1 = Conversions.ToDouble(Form1.Kapitalexport.Text) - Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Max_Y_Devisen.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text) * Conversions.ToDouble(Form1.Volkseinkommen_3.Text);
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Devisen.Text) * Form1.Koordinatensystem_Devisen.Width;
                     Form1.Graphenbeschriftung_Devisen_2.Top = Form1.Koordinatensystem_Devisen.Top - Form1.Graphenbeschriftung_Devisen_2.Height - 5;
-                    Form1.Graphenbeschriftung_Devisen_2.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + a - Form1.Graphenbeschriftung_Devisen_2.Width / 2d);
+                    Form1.Graphenbeschriftung_Devisen_2.Left = (int)Math.Round(Form1.Koordinatensystem_Devisen.Left + X1 - Form1.Graphenbeschriftung_Devisen_2.Width / 2d);
                 }
             }
 
@@ -629,19 +629,19 @@ namespace MakroSimulator
             // would mean "read Zinssatz_3".
             if (string.Equals(FunktionsName, "8. Z-Kurve", StringComparison.Ordinal))
             {
-                c = 0d;
-                d = Conversions.ToDouble(Form1.Max_Y_Z.Text);
-                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                c = Form1.Koordinatensystem_Z.Height - c / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
-                a = a / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
-                d = Form1.Koordinatensystem_Z.Height - d / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
-                b = b / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
+                Y1 = 0d;
+                Y2 = Conversions.ToDouble(Form1.Max_Y_Z.Text);
+                X1 = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(Y1)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                X2 = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(Y2)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                Y1 = Form1.Koordinatensystem_Z.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
+                X1 = X1 / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
+                Y2 = Form1.Koordinatensystem_Z.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Z.Text) * Form1.Koordinatensystem_Z.Height;
+                X2 = X2 / Conversions.ToLong(Form1.Max_X_Z.Text) * Form1.Koordinatensystem_Z.Width;
                 // Unlike the other branches, the pixel conversion above runs outside the checked
                 // block. Only the rounding casts in this call are checked.
                 checked
                 {
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Z");
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Z");
                 }
             }
 
@@ -649,17 +649,17 @@ namespace MakroSimulator
             {
                 if (!Form1.Investitionen_GrGlNull.Checked)
                 {
-                    c = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
-                    d = 0d;
-                    a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
-                    b = Volkseinkommen_Berechnen(0d);
-                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    Y1 = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
+                    Y2 = 0d;
+                    X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
+                    X2 = Volkseinkommen_Berechnen(0d);
+                    Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
                     checked
                     {
-                        a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                        d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                        Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
                     }
                 }
 
@@ -667,42 +667,42 @@ namespace MakroSimulator
                 {
                     if (Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text) > 0L)
                     {
-                        c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(c);
-                        b = Volkseinkommen_Berechnen(d);
-                        c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Y1);
+                        X2 = Volkseinkommen_Berechnen(Y2);
+                        Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
-                            c = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
-                            d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
-                            a = Volkseinkommen_Berechnen(c);
-                            b = Volkseinkommen_Berechnen(d);
-                            c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
-                            Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLMZ");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
+                            Y1 = (double)Conversions.ToLong(Form1.AutonomeInvestition.Text) / (double)Conversions.ToLong(Form1.ZinsreagibilitätInvestition.Text);
+                            Y2 = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                            X1 = Volkseinkommen_Berechnen(Y1);
+                            X2 = Volkseinkommen_Berechnen(Y2);
+                            Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
+                            Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "ISLMZ");
                         }
                     }
                     else
                     {
-                        c = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
-                        d = 0d;
-                        a = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
-                        b = Volkseinkommen_Berechnen(0d);
-                        c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                        Y1 = Convert.ToDouble(Form1.Max_Y_ISLMZ.Value);
+                        Y2 = 0d;
+                        X1 = Volkseinkommen_Berechnen(Convert.ToDouble(Form1.Max_Y_ISLMZ.Value));
+                        X2 = Volkseinkommen_Berechnen(0d);
+                        Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
                         checked
                         {
-                            a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                            b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                            Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                            X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                            X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                            Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
                         }
                     }
                 }
@@ -710,54 +710,54 @@ namespace MakroSimulator
 
             if (string.Equals(FunktionsName, "9. L=M-Kurve", StringComparison.Ordinal))
             {
-                c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                Y2 = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
                 checked
                 {
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = a;
-                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
-                    c = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    a = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = 0d;
-                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
-                    c = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
-                    d = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
-                    a = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    b = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
-                    c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
-                    Kreis_Zeichnen((long)Math.Round(a), (long)Math.Round(c), 4, Color.Black, "ISLMZ");
-                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = X1;
+                    Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = 0d;
+                    Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
+                    Y1 = Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text);
+                    Y2 = Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text);
+                    X1 = Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    X2 = (Conversions.ToLong(Form1.RealeGeldmenge.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) - (Conversions.ToDouble(Form1.L_S_Obergrenze_i.Text) - Conversions.ToDouble(Form1.L_S_Untergrenze_i.Text)) * Conversions.ToDouble(Form1.ZinsreagibilitätSpekulationskasse.Text) * Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text)) / (1d + Conversions.ToDouble(Form1.VorsichtskassenSatz.Text));
+                    Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
+                    Kreis_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), 4, Color.Black, "ISLMZ");
+                    Kreis_Zeichnen((long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
                 }
             }
 
             // Same Z curve as diagram 8, on the IS-LM-Z panel with its own axis limits.
             if (string.Equals(FunktionsName, "9. Z-Kurve", StringComparison.Ordinal))
             {
-                c = 0d;
-                d = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
-                a = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(c)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                b = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(d)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
-                c = Form1.Koordinatensystem_ISLMZ.Height - c / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                a = a / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
-                d = Form1.Koordinatensystem_ISLMZ.Height - d / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
-                b = b / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                Y1 = 0d;
+                Y2 = Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text);
+                X1 = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(Y1)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                X2 = (Conversions.ToDouble(Form1.Marginale_Exportquote_Ya.Text) * Conversions.ToDouble(Form1.Volkseinkommen_Ausland.Text) + Conversions.ToDouble(Form1.Marginale_Exportquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Conversions.ToDouble(Form1.Marginale_Importquote_e.Text) * Conversions.ToDouble(Form1.Wechselkurs.Text) + Netto_Kapitalimport_Berechnen(Y2)) / Conversions.ToDouble(Form1.Marginale_Importquote_Y.Text);
+                Y1 = Form1.Koordinatensystem_ISLMZ.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                X1 = X1 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
+                Y2 = Form1.Koordinatensystem_ISLMZ.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Height;
+                X2 = X2 / Conversions.ToLong(Form1.Max_X_ISLMZ.Text) * Form1.Koordinatensystem_ISLMZ.Width;
                 checked
                 {
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "ISLMZ");
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "ISLMZ");
                 }
             }
 
@@ -765,91 +765,91 @@ namespace MakroSimulator
             // s·Max_Y at the top. The label sits below the panel at the curve's foot.
             if (string.Equals(FunktionsName, "10. Arbeitsangebot", StringComparison.Ordinal))
             {
-                a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
-                b = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
-                c = 0d;
+                X1 = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                X2 = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
+                Y1 = 0d;
                 checked
                 {
-                    d = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
-                    c = Form1.Koordinatensystem_Arbeits.Height - c / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
-                    d = Form1.Koordinatensystem_Arbeits.Height - d / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Arbeits");
-                    a = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
-                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Y2 = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
+                    Y1 = Form1.Koordinatensystem_Arbeits.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Y2 = Form1.Koordinatensystem_Arbeits.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Arbeits");
+                    X1 = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
                     Form1.Graphenbeschriftung_Arbeits_1.Top = Form1.Koordinatensystem_Arbeits.Top + Form1.Koordinatensystem_Arbeits.Height + 5;
-                    Form1.Graphenbeschriftung_Arbeits_1.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + a - Form1.Graphenbeschriftung_Arbeits_1.Width / 2d);
+                    Form1.Graphenbeschriftung_Arbeits_1.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + X1 - Form1.Graphenbeschriftung_Arbeits_1.Width / 2d);
                 }
             }
 
             // Labour demand: Nd0 at wage 0, falling by d per wage unit up to the top of the axis.
             if (string.Equals(FunktionsName, "10. Arbeitsnachfrage", StringComparison.Ordinal))
             {
-                a = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
-                b = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
-                c = 0d;
+                X1 = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                X2 = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
+                Y1 = 0d;
                 checked
                 {
-                    d = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
-                    c = Form1.Koordinatensystem_Arbeits.Height - c / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
-                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
-                    d = Form1.Koordinatensystem_Arbeits.Height - d / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
-                    b = b / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Arbeits");
-                    a = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
-                    a = a / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Y2 = Conversions.ToDouble(Form1.Max_Y_Arbeits.Text);
+                    Y1 = Form1.Koordinatensystem_Arbeits.Height - Y1 / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Y2 = Form1.Koordinatensystem_Arbeits.Height - Y2 / Conversions.ToDouble(Form1.Max_Y_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Height;
+                    X2 = X2 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Arbeits");
+                    X1 = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                    X1 = X1 / Conversions.ToLong(Form1.Max_X_Arbeits.Text) * Form1.Koordinatensystem_Arbeits.Width;
                     Form1.Graphenbeschriftung_Arbeits_2.Top = Form1.Koordinatensystem_Arbeits.Top + Form1.Koordinatensystem_Arbeits.Height + 5;
-                    Form1.Graphenbeschriftung_Arbeits_2.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + a - Form1.Graphenbeschriftung_Arbeits_2.Width / 2d);
+                    Form1.Graphenbeschriftung_Arbeits_2.Left = (int)Math.Round(Form1.Koordinatensystem_Arbeits.Left + X1 - Form1.Graphenbeschriftung_Arbeits_2.Width / 2d);
                 }
             }
 
             checked
             {
                 // Iso-wage curve P = W/w in the second quadrant. The real wage w = W/P goes
-                // leftward from the panel's right edge. The curve is drawn as 25 segments, for e =
-                // 0 to 24, over price levels from 0.1 upward. The +0.1 offset keeps the first
-                // point off P = 0, where W/P would be infinite. The loop test e <= 25 only applies
-                // after the increment, so 25 segments are drawn, not 26.
+                // leftward from the panel's right edge. The curve is drawn as 26 segments, for
+                // Abschnitt_Iso_Lohn = 0 to 25, over price levels from 0.1 upward; the last one
+                // runs past Max_Y1_Total. The +0.1 offset keeps the first point off P = 0, where
+                // W/P would be infinite.
                 if (string.Equals(FunktionsName, "11. Iso-Lohnkurve", StringComparison.Ordinal))
                 {
-                    e = 0;
+                    Abschnitt_Iso_Lohn = 0;
                     do
                     {
-                        c = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * e + 0.1;
-                        d = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * (e + 1) + 0.1;
-                        a = Conversions.ToDouble(Form1.Lohnsatz.Text) / c;
-                        b = Conversions.ToDouble(Form1.Lohnsatz.Text) / d;
-                        c = Form1.Koordinatensystem_Totalmodell_Q2.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
-                        a = Form1.Koordinatensystem_Totalmodell_Q2.Width - a / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
-                        d = Form1.Koordinatensystem_Totalmodell_Q2.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
-                        b = Form1.Koordinatensystem_Totalmodell_Q2.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Iso-Lohnkurve");
-                        e = e + 1;
+                        Y1 = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * Abschnitt_Iso_Lohn + 0.1;
+                        Y2 = Conversions.ToDouble(Form1.Max_Y1_Total.Text) / 25d * (Abschnitt_Iso_Lohn + 1) + 0.1;
+                        X1 = Conversions.ToDouble(Form1.Lohnsatz.Text) / Y1;
+                        X2 = Conversions.ToDouble(Form1.Lohnsatz.Text) / Y2;
+                        Y1 = Form1.Koordinatensystem_Totalmodell_Q2.Height - Y1 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
+                        X1 = Form1.Koordinatensystem_Totalmodell_Q2.Width - X1 / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
+                        Y2 = Form1.Koordinatensystem_Totalmodell_Q2.Height - Y2 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Height;
+                        X2 = Form1.Koordinatensystem_Totalmodell_Q2.Width - X2 / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q2.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Iso-Lohnkurve");
+                        Abschnitt_Iso_Lohn = Abschnitt_Iso_Lohn + 1;
                     }
-                    while (e <= 25);
+                    while (Abschnitt_Iso_Lohn <= 25);
                 }
 
-                // Production function Y = A·N^α in the fourth quadrant, drawn as 35 segments from
+                // Production function Y = A·N^α in the fourth quadrant, drawn as 36 segments from
                 // N = 0.1. y grows downward from the top edge here, so the axis points down. The
                 // +0.1 keeps Math.Pow away from 0.
                 if (string.Equals(FunktionsName, "11. Produktionsfunktion", StringComparison.Ordinal))
                 {
-                    f = 0;
+                    Abschnitt_Produktion = 0;
                     do
                     {
-                        c = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * f + 0.1;
-                        d = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * (f + 1) + 0.1;
-                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(c, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(d, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
-                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
-                        d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Produktionsfunktion");
-                        f = f + 1;
+                        Y1 = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * Abschnitt_Produktion + 0.1;
+                        Y2 = Conversions.ToDouble(Form1.Max_Y2_Total.Text) / 35d * (Abschnitt_Produktion + 1) + 0.1;
+                        X1 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Y1, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        X2 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Y2, Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        Y1 = Y1 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
+                        Y2 = Y2 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q4.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Produktionsfunktion");
+                        Abschnitt_Produktion = Abschnitt_Produktion + 1;
                     }
-                    while (f <= 35);
+                    while (Abschnitt_Produktion <= 35);
                 }
 
                 // Labour supply in the third quadrant, mirrored: the real wage goes leftward from
@@ -857,28 +857,28 @@ namespace MakroSimulator
                 // iso-wage and production quadrants.
                 if (string.Equals(FunktionsName, "11. Arbeitsangebot", StringComparison.Ordinal))
                 {
-                    c = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
-                    d = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
-                    a = 0d;
-                    b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
-                    c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    a = Form1.Koordinatensystem_Totalmodell_Q3.Width;
-                    d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    b = Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
+                    Y1 = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text);
+                    Y2 = Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_0.Text) + Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Angeb_Koeff_WP.Text);
+                    X1 = 0d;
+                    X2 = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
+                    Y1 = Y1 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    X1 = Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Y2 = Y2 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    X2 = Form1.Koordinatensystem_Totalmodell_Q3.Width - X2 / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Total_Arbeit");
                 }
 
                 if (string.Equals(FunktionsName, "11. Arbeitsnachfrage", StringComparison.Ordinal))
                 {
-                    c = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
-                    d = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
-                    a = 0d;
-                    b = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
-                    c = c / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    a = Form1.Koordinatensystem_Totalmodell_Q3.Width;
-                    d = d / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
-                    b = Form1.Koordinatensystem_Totalmodell_Q3.Width - b / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
-                    Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "Total_Arbeit");
+                    Y1 = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text);
+                    Y2 = Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_0.Text) - Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Conversions.ToDouble(Form1.Arbeits_Nachfr_Koeff_WP.Text);
+                    X1 = 0d;
+                    X2 = Conversions.ToDouble(Form1.Max_Y2_Total.Text);
+                    Y1 = Y1 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    X1 = Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Y2 = Y2 / Conversions.ToDouble(Form1.Max_Y2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Height;
+                    X2 = Form1.Koordinatensystem_Totalmodell_Q3.Width - X2 / Conversions.ToLong(Form1.Max_X2_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q3.Width;
+                    Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "Total_Arbeit");
                 }
 
                 // Aggregate supply in the first quadrant. 20 segments run from price level 0 up to
@@ -889,66 +889,66 @@ namespace MakroSimulator
                 if (string.Equals(FunktionsName, "11. GesamtesAngebot", StringComparison.Ordinal))
                 {
                     Sperrklinkeneffekt_berechnen();
-                    g = Gleichgewichtiges_Preisniveau();
-                    h = 0;
+                    Preisniveau_GG = Gleichgewichtiges_Preisniveau();
+                    Abschnitt_Angebot = 0;
                     do
                     {
-                        c = h * (g / 20d);
-                        d = (h + 1) * (g / 20d);
-                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(c), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(d), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
-                        h = h + 1;
+                        Y1 = Abschnitt_Angebot * (Preisniveau_GG / 20d);
+                        Y2 = (Abschnitt_Angebot + 1) * (Preisniveau_GG / 20d);
+                        X1 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Y1), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        X2 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Y2), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        Y1 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y1 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Y2 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y2 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "GesamtGütermarkt");
+                        Abschnitt_Angebot = Abschnitt_Angebot + 1;
                     }
-                    while (h <= 19);
-                    // b and d still hold the pixel end of the last segment of the first loop,
+                    while (Abschnitt_Angebot <= 19);
+                    // X2 and Y2 still hold the pixel end of the last segment of the first loop,
                     // which is the equilibrium price point.
-                    Kreis_Zeichnen((long)Math.Round(b), (long)Math.Round(d), 2, Color.Black, "GesamtGütermarkt");
-                    h = 0;
+                    Kreis_Zeichnen((long)Math.Round(X2), (long)Math.Round(Y2), 2, Color.Black, "GesamtGütermarkt");
+                    Abschnitt_Angebot = 0;
                     do
                     {
                         // The equilibrium price level is computed again on every pass. It reads
                         // the same boxes each time, so all passes share one value.
-                        c = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * h;
-                        d = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * (h + 1);
-                        a = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(c), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        b = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(d), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
-                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
-                        h = h + 1;
+                        Y1 = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * Abschnitt_Angebot;
+                        Y2 = Gleichgewichtiges_Preisniveau() + (Conversions.ToDouble(Form1.Max_Y1_Total.Text) - Gleichgewichtiges_Preisniveau()) / 15d * (Abschnitt_Angebot + 1);
+                        X1 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Y1), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        X2 = Conversions.ToDouble(Form1.ProdFunktion_FanktorA.Text) * Math.Pow(Eingesetzte_Menge_Arbeit_Errechnen(Y2), Conversions.ToDouble(Form1.GrenzProdArbeit.Text));
+                        Y1 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y1 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Y2 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y2 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "GesamtGütermarkt");
+                        Abschnitt_Angebot = Abschnitt_Angebot + 1;
                     }
-                    while (h <= 14);
+                    while (Abschnitt_Angebot <= 14);
                 }
 
-                // Aggregate demand in the first quadrant, 30 segments from price level 0 up to j =
-                // v·M/(Y + Y·k). Example: v = 2, M = 300, Y = 500, k = 0.2 gives 600/600 = 1.
+                // Aggregate demand in the first quadrant, 30 segments from price level 0 up to
+                // Preisniveau_Max = v·M/(Y + Y·k). Example: v = 2, M = 300, Y = 500, k = 0.2 gives 600/600 = 1.
                 if (string.Equals(FunktionsName, "11. GesamteNachfrage", StringComparison.Ordinal))
                 {
-                    l = Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.NominaleGeldmenge.Text);
-                    k = Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text);
-                    j = l / k;
-                    i = 0;
+                    Zähler = Conversions.ToDouble(Form1.Geldumlaufgeschwindigkeit.Text) * Conversions.ToDouble(Form1.NominaleGeldmenge.Text);
+                    Nenner = Conversions.ToDouble(Form1.Volkseinkommen_2.Text) + Conversions.ToDouble(Form1.Volkseinkommen_2.Text) * Conversions.ToDouble(Form1.VorsichtskassenSatz.Text);
+                    Preisniveau_Max = Zähler / Nenner;
+                    Abschnitt_Nachfrage = 0;
                     do
                     {
-                        c = i * (j / 30d);
-                        d = (i + 1) * (j / 30d);
-                        a = Gesamtwirtschaftliche_Nachfrage_Berechnen(c);
-                        b = Gesamtwirtschaftliche_Nachfrage_Berechnen(d);
-                        c = Form1.Koordinatensystem_Totalmodell_Q1.Height - c / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        a = a / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        d = Form1.Koordinatensystem_Totalmodell_Q1.Height - d / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
-                        b = b / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
-                        Linie_Zeichnen((long)Math.Round(a), (long)Math.Round(c), (long)Math.Round(b), (long)Math.Round(d), 4, Color.Black, "GesamtGütermarkt");
-                        i = i + 1;
+                        Y1 = Abschnitt_Nachfrage * (Preisniveau_Max / 30d);
+                        Y2 = (Abschnitt_Nachfrage + 1) * (Preisniveau_Max / 30d);
+                        X1 = Gesamtwirtschaftliche_Nachfrage_Berechnen(Y1);
+                        X2 = Gesamtwirtschaftliche_Nachfrage_Berechnen(Y2);
+                        Y1 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y1 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X1 = X1 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Y2 = Form1.Koordinatensystem_Totalmodell_Q1.Height - Y2 / Conversions.ToDouble(Form1.Max_Y1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Height;
+                        X2 = X2 / Conversions.ToLong(Form1.Max_X1_Total.Text) * Form1.Koordinatensystem_Totalmodell_Q1.Width;
+                        Linie_Zeichnen((long)Math.Round(X1), (long)Math.Round(Y1), (long)Math.Round(X2), (long)Math.Round(Y2), 4, Color.Black, "GesamtGütermarkt");
+                        Abschnitt_Nachfrage = Abschnitt_Nachfrage + 1;
                     }
-                    while (i <= 29);
+                    while (Abschnitt_Nachfrage <= 29);
                 }
             }
         }
