@@ -65,50 +65,50 @@ namespace MakroSimulator
             AutonomeInvestition.Text = Conversion.Str(Slide_AutInv.Value);
             ZinsreagibilitätInvestition.Text = Conversion.Str(Slide_ZinsReag.Value);
             Staatsausgaben.Text = Conversion.Str(Slide_StaatsAusg.Value);
-            int argExpression = Slide_MargKon.Value;
+            int Tausendstel_MargKon = Slide_MargKon.Value;
             // Builds a three-decimal comma string from thousandths: 350 gives "0,350", 35 gives
             // "0,035", 5 gives "0,005" and 1000 gives "1,000". A value outside 0..1000 matches no
             // branch and leaves the text as it was. The same pattern repeats for the other rate
             // sliders.
-            if (argExpression == 1000)
+            if (Tausendstel_MargKon == 1000)
                 MarginalerKonsum.Text = "1,000";
-            else if ((argExpression >= 100) & (argExpression <= 999))
+            else if ((Tausendstel_MargKon >= 100) & (Tausendstel_MargKon <= 999))
                 MarginalerKonsum.Text = "0," + Strings.Trim(Conversion.Str(Slide_MargKon.Value));
-            else if ((argExpression >= 10) & (argExpression <= 99))
+            else if ((Tausendstel_MargKon >= 10) & (Tausendstel_MargKon <= 99))
                 MarginalerKonsum.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_MargKon.Value));
-            else if ((argExpression >= 1) & (argExpression <= 9))
+            else if ((Tausendstel_MargKon >= 1) & (Tausendstel_MargKon <= 9))
                 MarginalerKonsum.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_MargKon.Value));
-            else if (argExpression == 0)
+            else if (Tausendstel_MargKon == 0)
                 MarginalerKonsum.Text = "0,000";
             else
             {
             }
 
-            int argExpression1 = Slide_Zins.Value;
-            if (argExpression1 == 1000)
+            int Tausendstel_Zins = Slide_Zins.Value;
+            if (Tausendstel_Zins == 1000)
                 Zinssatz.Text = "1,000";
-            else if ((argExpression1 >= 100) & (argExpression1 <= 999))
+            else if ((Tausendstel_Zins >= 100) & (Tausendstel_Zins <= 999))
                 Zinssatz.Text = "0," + Strings.Trim(Conversion.Str(Slide_Zins.Value));
-            else if ((argExpression1 >= 10) & (argExpression1 <= 99))
+            else if ((Tausendstel_Zins >= 10) & (Tausendstel_Zins <= 99))
                 Zinssatz.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Zins.Value));
-            else if ((argExpression1 >= 1) & (argExpression1 <= 9))
+            else if ((Tausendstel_Zins >= 1) & (Tausendstel_Zins <= 9))
                 Zinssatz.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_Zins.Value));
-            else if (argExpression1 == 0)
+            else if (Tausendstel_Zins == 0)
                 Zinssatz.Text = "0,000";
             else
             {
             }
 
-            int argExpression2 = Slide_Steuern.Value;
-            if (argExpression2 == 1000)
+            int Tausendstel_Steuern = Slide_Steuern.Value;
+            if (Tausendstel_Steuern == 1000)
                 Steuersatz.Text = "1,000";
-            else if ((argExpression2 >= 100) & (argExpression2 <= 999))
+            else if ((Tausendstel_Steuern >= 100) & (Tausendstel_Steuern <= 999))
                 Steuersatz.Text = "0," + Strings.Trim(Conversion.Str(Slide_Steuern.Value));
-            else if ((argExpression2 >= 10) & (argExpression2 <= 99))
+            else if ((Tausendstel_Steuern >= 10) & (Tausendstel_Steuern <= 99))
                 Steuersatz.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Steuern.Value));
-            else if ((argExpression2 >= 1) & (argExpression2 <= 9))
+            else if ((Tausendstel_Steuern >= 1) & (Tausendstel_Steuern <= 9))
                 Steuersatz.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_Steuern.Value));
-            else if (argExpression2 == 0)
+            else if (Tausendstel_Steuern == 0)
                 Steuersatz.Text = "0,000";
             else
             {
@@ -118,28 +118,28 @@ namespace MakroSimulator
             // Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen, so the demand deposits follow
             // every ratio change. A value outside 0..1000 changes neither the text nor the
             // deposits.
-            int argExpression3 = Slide_MindestreserveSatz.Value;
-            if (argExpression3 == 1000)
+            int Tausendstel_MindestreserveSatz = Slide_MindestreserveSatz.Value;
+            if (Tausendstel_MindestreserveSatz == 1000)
             {
                 MindestreserveSatz.Text = "1,000";
                 Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
             }
-            else if ((argExpression3 >= 100) & (argExpression3 <= 999))
+            else if ((Tausendstel_MindestreserveSatz >= 100) & (Tausendstel_MindestreserveSatz <= 999))
             {
                 MindestreserveSatz.Text = "0," + Strings.Trim(Conversion.Str(Slide_MindestreserveSatz.Value));
                 Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
             }
-            else if ((argExpression3 >= 10) & (argExpression3 <= 99))
+            else if ((Tausendstel_MindestreserveSatz >= 10) & (Tausendstel_MindestreserveSatz <= 99))
             {
                 MindestreserveSatz.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_MindestreserveSatz.Value));
                 Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
             }
-            else if ((argExpression3 >= 1) & (argExpression3 <= 9))
+            else if ((Tausendstel_MindestreserveSatz >= 1) & (Tausendstel_MindestreserveSatz <= 9))
             {
                 MindestreserveSatz.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_MindestreserveSatz.Value));
                 Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
             }
-            else if (argExpression3 == 0)
+            else if (Tausendstel_MindestreserveSatz == 0)
             {
                 MindestreserveSatz.Text = "0,000";
                 Sichteinlagen_Auf_Mindestreservesatzänderung_Anpassen();
@@ -152,39 +152,39 @@ namespace MakroSimulator
             // gives "1,05", 150 gives "1,50" and 250 gives "2,50". The integer part comes from
             // subtracting 100 or 200. Zero and values above 300 leave the text unchanged, which
             // matches the slider minimum of 1 and maximum of 300.
-            int argExpression4 = Slide_Preisniveau.Value;
-            if ((argExpression4 >= 1) & (argExpression4 <= 9))
+            int Hundertstel_Preisniveau = Slide_Preisniveau.Value;
+            if ((Hundertstel_Preisniveau >= 1) & (Hundertstel_Preisniveau <= 9))
                 Preisniveau.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value));
-            else if ((argExpression4 >= 10) & (argExpression4 <= 99))
+            else if ((Hundertstel_Preisniveau >= 10) & (Hundertstel_Preisniveau <= 99))
                 Preisniveau.Text = "0," + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value));
-            else if (argExpression4 == 100)
+            else if (Hundertstel_Preisniveau == 100)
                 Preisniveau.Text = "1,00";
-            else if ((argExpression4 >= 100) & (argExpression4 <= 109))
+            else if ((Hundertstel_Preisniveau >= 100) & (Hundertstel_Preisniveau <= 109))
                 Preisniveau.Text = "1,0" + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value - 100));
-            else if ((argExpression4 >= 110) & (argExpression4 <= 199))
+            else if ((Hundertstel_Preisniveau >= 110) & (Hundertstel_Preisniveau <= 199))
                 Preisniveau.Text = "1," + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value - 100));
-            else if (argExpression4 == 200)
+            else if (Hundertstel_Preisniveau == 200)
                 Preisniveau.Text = "2,00";
-            else if ((argExpression4 >= 201) & (argExpression4 <= 209))
+            else if ((Hundertstel_Preisniveau >= 201) & (Hundertstel_Preisniveau <= 209))
                 Preisniveau.Text = "2,0" + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value - 200));
-            else if ((argExpression4 >= 210) & (argExpression4 <= 299))
+            else if ((Hundertstel_Preisniveau >= 210) & (Hundertstel_Preisniveau <= 299))
                 Preisniveau.Text = "2," + Strings.Trim(Conversion.Str(Slide_Preisniveau.Value - 200));
-            else if (argExpression4 == 300)
+            else if (Hundertstel_Preisniveau == 300)
                 Preisniveau.Text = "3,00";
             else
             {
             }
 
-            int argExpression5 = Slide_Zins_2.Value;
-            if (argExpression5 == 1000)
+            int Tausendstel_Zins_2 = Slide_Zins_2.Value;
+            if (Tausendstel_Zins_2 == 1000)
                 Zinssatz_2.Text = "1,000";
-            else if ((argExpression5 >= 100) & (argExpression5 <= 999))
+            else if ((Tausendstel_Zins_2 >= 100) & (Tausendstel_Zins_2 <= 999))
                 Zinssatz_2.Text = "0," + Strings.Trim(Conversion.Str(Slide_Zins_2.Value));
-            else if ((argExpression5 >= 10) & (argExpression5 <= 99))
+            else if ((Tausendstel_Zins_2 >= 10) & (Tausendstel_Zins_2 <= 99))
                 Zinssatz_2.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Zins_2.Value));
-            else if ((argExpression5 >= 1) & (argExpression5 <= 9))
+            else if ((Tausendstel_Zins_2 >= 1) & (Tausendstel_Zins_2 <= 9))
                 Zinssatz_2.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_Zins_2.Value));
-            else if (argExpression5 == 0)
+            else if (Tausendstel_Zins_2 == 0)
                 Zinssatz_2.Text = "0,000";
             else
             {
@@ -193,31 +193,31 @@ namespace MakroSimulator
             Geldumlaufgeschwindigkeit.Text = Conversion.Str(Slide_Geldumlaufgeschwindigkeit.Value);
             Sichteinlagen.Text = Conversion.Str(Slide_Sichteinlagen.Value);
             Bargeldumlauf.Text = Conversion.Str(Slide_Bargeldumlauf.Value);
-            int argExpression6 = Slide_L_S_Obergrenze_i.Value;
-            if (argExpression6 == 1000)
+            int Tausendstel_L_S_Obergrenze_i = Slide_L_S_Obergrenze_i.Value;
+            if (Tausendstel_L_S_Obergrenze_i == 1000)
                 L_S_Obergrenze_i.Text = "1,000";
-            else if ((argExpression6 >= 100) & (argExpression6 <= 999))
+            else if ((Tausendstel_L_S_Obergrenze_i >= 100) & (Tausendstel_L_S_Obergrenze_i <= 999))
                 L_S_Obergrenze_i.Text = "0," + Strings.Trim(Conversion.Str(Slide_L_S_Obergrenze_i.Value));
-            else if ((argExpression6 >= 10) & (argExpression6 <= 99))
+            else if ((Tausendstel_L_S_Obergrenze_i >= 10) & (Tausendstel_L_S_Obergrenze_i <= 99))
                 L_S_Obergrenze_i.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_L_S_Obergrenze_i.Value));
-            else if ((argExpression6 >= 1) & (argExpression6 <= 9))
+            else if ((Tausendstel_L_S_Obergrenze_i >= 1) & (Tausendstel_L_S_Obergrenze_i <= 9))
                 L_S_Obergrenze_i.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_L_S_Obergrenze_i.Value));
-            else if (argExpression6 == 0)
+            else if (Tausendstel_L_S_Obergrenze_i == 0)
                 L_S_Obergrenze_i.Text = "0,000";
             else
             {
             }
 
-            int argExpression7 = Slide_L_S_Untergrenze_i.Value;
-            if (argExpression7 == 1000)
+            int Tausendstel_L_S_Untergrenze_i = Slide_L_S_Untergrenze_i.Value;
+            if (Tausendstel_L_S_Untergrenze_i == 1000)
                 L_S_Untergrenze_i.Text = "1,000";
-            else if ((argExpression7 >= 100) & (argExpression7 <= 999))
+            else if ((Tausendstel_L_S_Untergrenze_i >= 100) & (Tausendstel_L_S_Untergrenze_i <= 999))
                 L_S_Untergrenze_i.Text = "0," + Strings.Trim(Conversion.Str(Slide_L_S_Untergrenze_i.Value));
-            else if ((argExpression7 >= 10) & (argExpression7 <= 99))
+            else if ((Tausendstel_L_S_Untergrenze_i >= 10) & (Tausendstel_L_S_Untergrenze_i <= 99))
                 L_S_Untergrenze_i.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_L_S_Untergrenze_i.Value));
-            else if ((argExpression7 >= 1) & (argExpression7 <= 9))
+            else if ((Tausendstel_L_S_Untergrenze_i >= 1) & (Tausendstel_L_S_Untergrenze_i <= 9))
                 L_S_Untergrenze_i.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_L_S_Untergrenze_i.Value));
-            else if (argExpression7 == 0)
+            else if (Tausendstel_L_S_Untergrenze_i == 0)
                 L_S_Untergrenze_i.Text = "0,000";
             else
             {
@@ -225,31 +225,31 @@ namespace MakroSimulator
 
             Volkseinkommen_2.Text = Conversion.Str(Slide_Volkseinkommen_2.Value);
             ZinsreagibilitätSpekulationskasse.Text = Conversion.Str(Slide_ZinsreagibilitätSpekulationskasse.Value);
-            int argExpression8 = Slide_Zins_3.Value;
-            if (argExpression8 == 1000)
+            int Tausendstel_Zins_3 = Slide_Zins_3.Value;
+            if (Tausendstel_Zins_3 == 1000)
                 Zinssatz_3.Text = "1,000";
-            else if ((argExpression8 >= 100) & (argExpression8 <= 999))
+            else if ((Tausendstel_Zins_3 >= 100) & (Tausendstel_Zins_3 <= 999))
                 Zinssatz_3.Text = "0," + Strings.Trim(Conversion.Str(Slide_Zins_3.Value));
-            else if ((argExpression8 >= 10) & (argExpression8 <= 99))
+            else if ((Tausendstel_Zins_3 >= 10) & (Tausendstel_Zins_3 <= 99))
                 Zinssatz_3.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Zins_3.Value));
-            else if ((argExpression8 >= 1) & (argExpression8 <= 9))
+            else if ((Tausendstel_Zins_3 >= 1) & (Tausendstel_Zins_3 <= 9))
                 Zinssatz_3.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_Zins_3.Value));
-            else if (argExpression8 == 0)
+            else if (Tausendstel_Zins_3 == 0)
                 Zinssatz_3.Text = "0,000";
             else
             {
             }
 
-            int argExpression9 = Slide_Zins_Ausland.Value;
-            if (argExpression9 == 1000)
+            int Tausendstel_Zins_Ausland = Slide_Zins_Ausland.Value;
+            if (Tausendstel_Zins_Ausland == 1000)
                 Zinssatz_Ausland.Text = "1,000";
-            else if ((argExpression9 >= 100) & (argExpression9 <= 999))
+            else if ((Tausendstel_Zins_Ausland >= 100) & (Tausendstel_Zins_Ausland <= 999))
                 Zinssatz_Ausland.Text = "0," + Strings.Trim(Conversion.Str(Slide_Zins_Ausland.Value));
-            else if ((argExpression9 >= 10) & (argExpression9 <= 99))
+            else if ((Tausendstel_Zins_Ausland >= 10) & (Tausendstel_Zins_Ausland <= 99))
                 Zinssatz_Ausland.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Zins_Ausland.Value));
-            else if ((argExpression9 >= 1) & (argExpression9 <= 9))
+            else if ((Tausendstel_Zins_Ausland >= 1) & (Tausendstel_Zins_Ausland <= 9))
                 Zinssatz_Ausland.Text = "0,00" + Strings.Trim(Conversion.Str(Slide_Zins_Ausland.Value));
-            else if (argExpression9 == 0)
+            else if (Tausendstel_Zins_Ausland == 0)
                 Zinssatz_Ausland.Text = "0,000";
             else
             {
@@ -257,18 +257,18 @@ namespace MakroSimulator
 
             // This second price level only handles values up to 200, which matches the Maximum of
             // 200 set in Alle_Slider_Ausrichten_Max.
-            int argExpression10 = Slide_Preisniveau_2.Value;
-            if ((argExpression10 >= 1) & (argExpression10 <= 9))
+            int Hundertstel_Preisniveau_2 = Slide_Preisniveau_2.Value;
+            if ((Hundertstel_Preisniveau_2 >= 1) & (Hundertstel_Preisniveau_2 <= 9))
                 Preisniveau_2.Text = "0,0" + Strings.Trim(Conversion.Str(Slide_Preisniveau_2.Value));
-            else if ((argExpression10 >= 10) & (argExpression10 <= 99))
+            else if ((Hundertstel_Preisniveau_2 >= 10) & (Hundertstel_Preisniveau_2 <= 99))
                 Preisniveau_2.Text = "0," + Strings.Trim(Conversion.Str(Slide_Preisniveau_2.Value));
-            else if (argExpression10 == 100)
+            else if (Hundertstel_Preisniveau_2 == 100)
                 Preisniveau_2.Text = "1,00";
-            else if ((argExpression10 >= 100) & (argExpression10 <= 109))
+            else if ((Hundertstel_Preisniveau_2 >= 100) & (Hundertstel_Preisniveau_2 <= 109))
                 Preisniveau_2.Text = "1,0" + Strings.Trim(Conversion.Str(Slide_Preisniveau_2.Value - 100));
-            else if ((argExpression10 >= 110) & (argExpression10 <= 199))
+            else if ((Hundertstel_Preisniveau_2 >= 110) & (Hundertstel_Preisniveau_2 <= 199))
                 Preisniveau_2.Text = "1," + Strings.Trim(Conversion.Str(Slide_Preisniveau_2.Value - 100));
-            else if (argExpression10 == 200)
+            else if (Hundertstel_Preisniveau_2 == 200)
                 Preisniveau_2.Text = "2,00";
             else
             {
